@@ -1,3 +1,4 @@
+using System;
 using SuperMap.RealEstate.Finance.Running.Interface;
 using System.Runtime.Serialization;
 

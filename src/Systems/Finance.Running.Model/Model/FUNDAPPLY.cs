@@ -1,6 +1,5 @@
 using SuperMap.RealEstate.Finance.Running.Interface;
 using System;
-using System.RealEstate_Extend;
 using System.Runtime.Serialization;
 
 namespace SuperMap.RealEstate.Finance.Running.Model

@@ -1,5 +1,4 @@
 using System;
-using System.RealEstate_Extend;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.Finance.Running.Interface;
 namespace SuperMap.RealEstate.Finance.Running.Model

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.Finance.Running.Interface;
-using System.RealEstate_Extend;
 
 namespace SuperMap.RealEstate.Finance.Running.Model
 {

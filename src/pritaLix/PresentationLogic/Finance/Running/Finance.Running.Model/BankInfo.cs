@@ -1,7 +1,5 @@
 using System;
-using System.RealEstate_Extend;
 using System.Runtime.Serialization;
-using System.RealEstate.Safe;
 using SuperMap.RealEstate.Finance.Running.Interface;
 namespace SuperMap.RealEstate.Finance.Running.Model
 {
