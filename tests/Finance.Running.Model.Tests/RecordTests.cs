@@ -58,9 +58,10 @@ namespace Finance.Running.Model.Tests
             foreach (Type entity in Entities())
             {
                 Type record = InterfaceType("I" + entity.Name), modify = InterfaceType("IModify" + entity.Name);
-                Check(record != null && record.IsAssignableFrom(entity), entity.Name + " does not implement I" + entity.Name);
-                Check(modify != null && modify.IsAssignableFrom(entity), entity.Name + " does not implement IModify" + entity.Name);
-                if (faults.Count > 0) continue;
+                bool isRecord = record != null && record.IsAssignableFrom(entity), isModify = modify != null && modify.IsAssignableFrom(entity);
+                Check(isRecord, entity.Name + " does not implement I" + entity.Name);
+                Check(isModify, entity.Name + " does not implement IModify" + entity.Name);
+                if (!isRecord || !isModify) continue;
                 PropertyInfo[] flags = modify.GetProperties();
                 foreach (PropertyInfo property in entity.GetProperties().Where(IsField))
                 {
