@@ -59,7 +59,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了定金退还经济事项信息表主键
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPOSITREFUNDDETAIL_AH_ID
         {
             get { return _Modify_DEPOSITREFUNDDETAIL_AH_ID; }
@@ -89,7 +89,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了财务管理流程实例ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             get { return _Modify_FINANCEPROINST_ID; }
@@ -119,7 +119,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了定金退还表主键
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPOSITREFUND_AH_ID
         {
             get { return _Modify_DEPOSITREFUND_AH_ID; }
@@ -149,7 +149,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了经济事项
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ECONOMIC_MATTERS
         {
             get { return _Modify_ECONOMIC_MATTERS; }
@@ -179,7 +179,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了领款人
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYEE
         {
             get { return _Modify_PAYEE; }
@@ -209,7 +209,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了银行名称
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BANK_NAME
         {
             get { return _Modify_BANK_NAME; }
@@ -239,7 +239,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了银行账号
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BANK_ACCOUNT
         {
             get { return _Modify_BANK_ACCOUNT; }
@@ -269,7 +269,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了金额（小写）
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_AMOUNT_LOWER
         {
             get { return _Modify_AMOUNT_LOWER; }
@@ -299,7 +299,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了凭证号
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_VOUCHER_NO
         {
             get { return _Modify_VOUCHER_NO; }
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了摘要
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REMARK
         {
             get { return _Modify_REMARK; }

@@ -32,7 +32,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了定金退还合计（大写）
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TOTALAMOUNT_CAP
         {
             get { return _Modify_TOTALAMOUNT_CAP; }
@@ -62,7 +62,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了经办人ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get { return _Modify_STAFF_ID; }
@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了经办人姓名
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get { return _Modify_STAFF_NAME; }
@@ -122,7 +122,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了经办日期
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get { return _Modify_OPERATE_DATE; }
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了定金退还表主键
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPOSITREFUND_AH_ID
         {
             get { return _Modify_DEPOSITREFUND_AH_ID; }
@@ -208,7 +208,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了财务流程实例ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             get { return _Modify_FINANCEPROINST_ID; }
@@ -238,7 +238,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了申请日期
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPOSITREFUND_DATE
         {
             get { return _Modify_DEPOSITREFUND_DATE; }
@@ -268,7 +268,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了定金退还合计（小写）
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TOTALAMOUNT_LOWER
         {
             get { return _Modify_TOTALAMOUNT_LOWER; }

@@ -59,7 +59,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了文件发放_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DOCUMENTPOST_ID
         {
             get { return _Modify_DOCUMENTPOST_ID; }
@@ -89,7 +89,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了财务管理流程实例ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             get { return _Modify_FINANCEPROINST_ID; }
@@ -119,7 +119,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了文件单位_ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPARTMENT
         {
             get { return _Modify_DEPARTMENT; }
@@ -149,7 +149,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了文件字号
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DOCUMENTPOST_CODE
         {
             get { return _Modify_DOCUMENTPOST_CODE; }
@@ -179,7 +179,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了拟稿人
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DOCUMENTPOST_PERSON
         {
             get { return _Modify_DOCUMENTPOST_PERSON; }
@@ -209,7 +209,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了标题
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DOCUMENTPOST_TITLE
         {
             get { return _Modify_DOCUMENTPOST_TITLE; }
@@ -239,7 +239,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了主送
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DOCUMENTPOST_MAIN
         {
             get { return _Modify_DOCUMENTPOST_MAIN; }
@@ -269,7 +269,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了抄送
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DOCUMENTPOST_COPY
         {
             get { return _Modify_DOCUMENTPOST_COPY; }
@@ -299,7 +299,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了内容
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DOCUMENTPOST_CONTENT
         {
             get { return _Modify_DOCUMENTPOST_CONTENT; }
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了文件发放份数
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DOCUMENTPOST_COUNT
         {
             get { return _Modify_DOCUMENTPOST_COUNT; }
@@ -359,7 +359,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了备注
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DOCUMENTPOST_DESC
         {
             get { return _Modify_DOCUMENTPOST_DESC; }
@@ -389,7 +389,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了经办人ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get { return _Modify_STAFF_ID; }
@@ -419,7 +419,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了经办人姓名
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get { return _Modify_STAFF_NAME; }
@@ -449,7 +449,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 判断是否修改了经办日期
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get { return _Modify_OPERATE_DATE; }

@@ -240,7 +240,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ISINTERNATIONAL
 		{
 		  set{ _Modify_ISINTERNATIONAL=value;}
@@ -264,7 +264,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ISYEAR
 		{
 		  set{ _Modify_ISYEAR=value;}
@@ -288,7 +288,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ISLEADER
 		{
 		  set{ _Modify_ISLEADER=value;}
@@ -312,7 +312,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BIDDINGPURCHASE_MODE
 		{
 		  set{ _Modify_BIDDINGPURCHASE_MODE=value;}
@@ -336,7 +336,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_AMOUNT
 		{
 		  set{ _Modify_APPROVED_AMOUNT=value;}
@@ -360,7 +360,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CAPAPPROVED_AMOUNT
 		{
 		  set{ _Modify_CAPAPPROVED_AMOUNT=value;}
@@ -384,7 +384,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_AMOUNT_PURCHASED
 		{
 		  set{ _Modify_AMOUNT_PURCHASED=value;}
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CAPAMOUNT_PURCHASED
 		{
 		  set{ _Modify_CAPAMOUNT_PURCHASED=value;}
@@ -432,7 +432,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CONTROL_PRICE
 		{
 		  set{ _Modify_CONTROL_PRICE=value;}
@@ -456,7 +456,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CAPCONTROL_PRICE
 		{
 		  set{ _Modify_CAPCONTROL_PRICE=value;}
@@ -480,7 +480,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SOURCE_FUNDS
 		{
 		  set{ _Modify_SOURCE_FUNDS=value;}
@@ -504,7 +504,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_EXPECTED_DATE
 		{
 		  set{ _Modify_EXPECTED_DATE=value;}
@@ -528,7 +528,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CONTRACT_DATE
 		{
 		  set{ _Modify_CONTRACT_DATE=value;}
@@ -552,7 +552,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BIDDINGPURCHASE_SURVEY
 		{
 		  set{ _Modify_BIDDINGPURCHASE_SURVEY=value;}
@@ -576,7 +576,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BIDDINGPURCHASE_DESC
 		{
 		  set{ _Modify_BIDDINGPURCHASE_DESC=value;}
@@ -600,7 +600,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 		  set{ _Modify_STAFF_ID=value;}
@@ -624,7 +624,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 		  set{ _Modify_STAFF_NAME=value;}
@@ -648,7 +648,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 		  set{ _Modify_OPERATE_DATE=value;}
@@ -700,7 +700,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BIDDINGPURCHASE_ID
 		{
 		  set{ _Modify_BIDDINGPURCHASE_ID=value;}
@@ -724,7 +724,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID
 		{
 		  set{ _Modify_FINANCEPROINST_ID=value;}
@@ -748,7 +748,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_DEPARTMENT
 		{
 		  set{ _Modify_DEPARTMENT=value;}
@@ -772,7 +772,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BIDDINGPURCHASE_PERSON
 		{
 		  set{ _Modify_BIDDINGPURCHASE_PERSON=value;}
@@ -796,7 +796,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BIDDINGPURCHASE_NAME
 		{
 		  set{ _Modify_BIDDINGPURCHASE_NAME=value;}
@@ -820,7 +820,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BIDDINGPURCHASE_TYPE
 		{
 		  set{ _Modify_BIDDINGPURCHASE_TYPE=value;}
@@ -844,7 +844,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BIDDINGPURCHASE_MANAGE
 		{
 		  set{ _Modify_BIDDINGPURCHASE_MANAGE=value;}
@@ -868,7 +868,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model{
 		/// <summary>
 		/// 修改标识
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BIDDINGPURCHASE_CONTENT
 		{
 		  set{ _Modify_BIDDINGPURCHASE_CONTENT=value;}

@@ -117,6 +117,8 @@ namespace Finance.Running.Model.Tests
                 object item = Activator.CreateInstance(entity);
                 PropertyInfo[] fields = entity.GetProperties().Where(IsField).ToArray();
                 for (int i = 0; i < fields.Length; i++) fields[i].SetValue(item, Sample(fields[i].PropertyType, i + 1));
+                PropertyInfo[] flags = entity.GetProperties().Where(p => p.Name.StartsWith("Modify_")).ToArray();
+                foreach (PropertyInfo flag in flags) flag.SetValue(item, flag.Name == "Modify_" + fields[0].Name);
                 DataContractSerializer serializer = new DataContractSerializer(entity);
                 MemoryStream stream = new MemoryStream();
                 serializer.WriteObject(stream, item);
@@ -124,6 +126,8 @@ namespace Finance.Running.Model.Tests
                 object copy = serializer.ReadObject(stream);
                 foreach (PropertyInfo field in fields)
                     Check(Same(field.GetValue(item), field.GetValue(copy)), entity.Name + "." + field.Name + " is lost in transfer");
+                foreach (PropertyInfo flag in flags)
+                    Check(Equals(flag.GetValue(item), flag.GetValue(copy)), entity.Name + "." + flag.Name + " changes in transfer");
             }
             Assert.Empty(faults);
         }

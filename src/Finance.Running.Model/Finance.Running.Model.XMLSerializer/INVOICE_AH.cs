@@ -66,7 +66,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_INVOICE_AH_ID;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_INVOICE_AH_ID
 			{
@@ -103,7 +103,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_FINANCEPROINST_ID;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_FINANCEPROINST_ID
 			{
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_INVOICE_CODE;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_INVOICE_CODE
 			{
@@ -177,7 +177,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_DEPARTMENT_NAME;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_DEPARTMENT_NAME
 			{
@@ -214,7 +214,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_BUYERCOMPANY_NAME;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_BUYERCOMPANY_NAME
 			{
@@ -251,7 +251,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_TAXPAYER_IDENTIFYCODE;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_TAXPAYER_IDENTIFYCODE
 			{
@@ -288,7 +288,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_BUYERCONTACT_INFO;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_BUYERCONTACT_INFO
 			{
@@ -325,7 +325,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_BUYERBANK_INFO;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_BUYERBANK_INFO
 			{
@@ -362,7 +362,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_INVOICE_TYPE;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_INVOICE_TYPE
 			{
@@ -399,7 +399,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_AMOUNT_LOWER;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_AMOUNT_LOWER
 			{
@@ -436,7 +436,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_AMOUNT_CAP;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_AMOUNT_CAP
 			{
@@ -473,7 +473,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_STAFF_ID;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_STAFF_ID
 			{
@@ -510,7 +510,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_STAFF_NAME;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_STAFF_NAME
 			{
@@ -547,7 +547,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_OPERATE_DATE;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_OPERATE_DATE
 			{
@@ -584,7 +584,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_INVOICE_AH_DESC;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_INVOICE_AH_DESC
 			{

@@ -66,7 +66,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_JOINTLYSIGN_ID;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_JOINTLYSIGN_ID
 			{
@@ -103,7 +103,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_FINANCEPROINST_ID;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_FINANCEPROINST_ID
 			{
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_ACTINST_ID;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_ACTINST_ID
 			{
@@ -177,7 +177,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_TENDER_ID;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_TENDER_ID
 			{
@@ -214,7 +214,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_ACTDEF_ID;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_ACTDEF_ID
 			{
@@ -251,7 +251,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_APPROVED_TYPE;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_APPROVED_TYPE
 			{
@@ -288,7 +288,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_APPROVED_IDS;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_APPROVED_IDS
 			{
@@ -325,7 +325,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_USER_IDS;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_USER_IDS
 			{
@@ -362,7 +362,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_USER_NAMES;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_USER_NAMES
 			{
@@ -399,7 +399,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			
 			private bool _Modify_JOINTLYSIGN_DESC;
 			
-			[DataMember]
+			[DataMember(Order = 1)]
 			
 			public bool Modify_JOINTLYSIGN_DESC
 			{

@@ -91,7 +91,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BORROWING_ID是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BORROWING_ID
 		{
 			get{ return _Modify_BORROWING_ID;}
@@ -116,7 +116,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段FINANCEPROINST_ID是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_FINANCEPROINST_ID
 		{
 			get{ return _Modify_FINANCEPROINST_ID;}
@@ -141,7 +141,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BORROWER_NAME是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BORROWER_NAME
 		{
 			get{ return _Modify_BORROWER_NAME;}
@@ -166,7 +166,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BORROWER_DATE是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BORROWER_DATE
 		{
 			get{ return _Modify_BORROWER_DATE;}
@@ -191,7 +191,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BORROWING_DEPARTMENT是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BORROWING_DEPARTMENT
 		{
 			get{ return _Modify_BORROWING_DEPARTMENT;}
@@ -216,7 +216,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BORROWING_PURPOSE是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BORROWING_PURPOSE
 		{
 			get{ return _Modify_BORROWING_PURPOSE;}
@@ -241,7 +241,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BORROWING_AMOUNT_LOWER是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BORROWING_AMOUNT_LOWER
 		{
 			get{ return _Modify_BORROWING_AMOUNT_LOWER;}
@@ -266,7 +266,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BORROWING_AMOUNT_CAP是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BORROWING_AMOUNT_CAP
 		{
 			get{ return _Modify_BORROWING_AMOUNT_CAP;}
@@ -291,7 +291,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段PAY_METHOD是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_PAY_METHOD
 		{
 			get{ return _Modify_PAY_METHOD;}
@@ -316,7 +316,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BANK_NAME是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BANK_NAME
 		{
 			get{ return _Modify_BANK_NAME;}
@@ -341,7 +341,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BANK_ACCOUNT是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BANK_ACCOUNT
 		{
 			get{ return _Modify_BANK_ACCOUNT;}
@@ -366,7 +366,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段STAFF_ID是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_STAFF_ID
 		{
 			get{ return _Modify_STAFF_ID;}
@@ -391,7 +391,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段STAFF_NAME是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_STAFF_NAME
 		{
 			get{ return _Modify_STAFF_NAME;}
@@ -416,7 +416,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段OPERATE_DATE是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_OPERATE_DATE
 		{
 			get{ return _Modify_OPERATE_DATE;}

@@ -95,7 +95,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BUSINESSTRAVEL_ID是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BUSINESSTRAVEL_ID
 		{
 			get{ return _Modify_BUSINESSTRAVEL_ID;}
@@ -120,7 +120,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段FINANCEPROINST_ID是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_FINANCEPROINST_ID
 		{
 			get{ return _Modify_FINANCEPROINST_ID;}
@@ -145,7 +145,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BUSINESSTRAVEL_PERSON是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BUSINESSTRAVEL_PERSON
 		{
 			get{ return _Modify_BUSINESSTRAVEL_PERSON;}
@@ -170,7 +170,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段COLLEAGUES是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_COLLEAGUES
 		{
 			get{ return _Modify_COLLEAGUES;}
@@ -195,7 +195,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BUSINESSTRAVEL_REASON是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BUSINESSTRAVEL_REASON
 		{
 			get{ return _Modify_BUSINESSTRAVEL_REASON;}
@@ -220,7 +220,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BUSINESSTRAVEL_VEHICLE是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BUSINESSTRAVEL_VEHICLE
 		{
 			get{ return _Modify_BUSINESSTRAVEL_VEHICLE;}
@@ -245,7 +245,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BUSINESSTRAVEL_TYPE是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BUSINESSTRAVEL_TYPE
 		{
 			get{ return _Modify_BUSINESSTRAVEL_TYPE;}
@@ -270,7 +270,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BUSINESSTRAVEL_START是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BUSINESSTRAVEL_START
 		{
 			get{ return _Modify_BUSINESSTRAVEL_START;}
@@ -295,7 +295,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BUSINESSTRAVEL_END是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BUSINESSTRAVEL_END
 		{
 			get{ return _Modify_BUSINESSTRAVEL_END;}
@@ -320,7 +320,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BUSINESSTRAVEL_STARTDATE是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BUSINESSTRAVEL_STARTDATE
 		{
 			get{ return _Modify_BUSINESSTRAVEL_STARTDATE;}
@@ -345,7 +345,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BUSINESSTRAVEL_ENDDATE是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BUSINESSTRAVEL_ENDDATE
 		{
 			get{ return _Modify_BUSINESSTRAVEL_ENDDATE;}
@@ -370,7 +370,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BUSINESSTRAVEL_DURATION是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BUSINESSTRAVEL_DURATION
 		{
 			get{ return _Modify_BUSINESSTRAVEL_DURATION;}
@@ -395,7 +395,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段BUSINESSTRAVEL_DESC是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_BUSINESSTRAVEL_DESC
 		{
 			get{ return _Modify_BUSINESSTRAVEL_DESC;}
@@ -420,7 +420,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段STAFF_ID是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_STAFF_ID
 		{
 			get{ return _Modify_STAFF_ID;}
@@ -445,7 +445,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段STAFF_NAME是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_STAFF_NAME
 		{
 			get{ return _Modify_STAFF_NAME;}
@@ -470,7 +470,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示字段OPERATE_DATE是否已做修改。
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
 		public Boolean Modify_OPERATE_DATE
 		{
 			get{ return _Modify_OPERATE_DATE;}

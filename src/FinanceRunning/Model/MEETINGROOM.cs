@@ -241,7 +241,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 会议室编号 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MEETINGROOM_ID {
             get {
                 return this._Modify_MEETINGROOM_ID;
@@ -270,7 +270,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 财务项目实例编号 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID {
             get {
                 return this._Modify_FINANCEPROINST_ID;
@@ -299,7 +299,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 申请部门 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MEETINGROOM_DEPARTMENT {
             get {
                 return this._Modify_MEETINGROOM_DEPARTMENT;
@@ -328,7 +328,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 申请人 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MEETINGROOM_PERSON {
             get {
                 return this._Modify_MEETINGROOM_PERSON;
@@ -357,7 +357,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 开始时间 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MEETINGROOM_STARTDATE {
             get {
                 return this._Modify_MEETINGROOM_STARTDATE;
@@ -386,7 +386,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 结束时间 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MEETINGROOM_ENDDATE {
             get {
                 return this._Modify_MEETINGROOM_ENDDATE;
@@ -415,7 +415,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 使用时长 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MEETINGROOM_DURATION {
             get {
                 return this._Modify_MEETINGROOM_DURATION;
@@ -444,7 +444,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 总部参与人数 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_HEADQUARTERS_COUNT {
             get {
                 return this._Modify_HEADQUARTERS_COUNT;
@@ -473,7 +473,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 分公司人数 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_BRANCH_COUNT {
             get {
                 return this._Modify_BRANCH_COUNT;
@@ -502,7 +502,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 陪餐人数 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_DINING_STAFF {
             get {
                 return this._Modify_DINING_STAFF;
@@ -531,7 +531,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 参会领导 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MEETING_LEADERS {
             get {
                 return this._Modify_MEETING_LEADERS;
@@ -560,7 +560,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 会议室名称 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MEETINGROOM_NAME {
             get {
                 return this._Modify_MEETINGROOM_NAME;
@@ -589,7 +589,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 设备配备 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MEETINGROOM_EQUIPMENT {
             get {
                 return this._Modify_MEETINGROOM_EQUIPMENT;
@@ -618,7 +618,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 会议地点 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MEETINGROOM_ADDRESS {
             get {
                 return this._Modify_MEETINGROOM_ADDRESS;
@@ -647,7 +647,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 会议类型 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MEETINGROOM_TYPE {
             get {
                 return this._Modify_MEETINGROOM_TYPE;
@@ -676,7 +676,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 需求描述 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MEETINGROOM_DESC {
             get {
                 return this._Modify_MEETINGROOM_DESC;
@@ -705,7 +705,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 操作人 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STAFF_ID {
             get {
                 return this._Modify_STAFF_ID;
@@ -734,7 +734,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 操作人名称 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STAFF_NAME {
             get {
                 return this._Modify_STAFF_NAME;
@@ -763,7 +763,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 操作时间 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE {
             get {
                 return this._Modify_OPERATE_DATE;

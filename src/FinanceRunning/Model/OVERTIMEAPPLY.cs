@@ -161,7 +161,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 加班申请单编号 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OVERTIMEAPPLY_ID {
             get {
                 return this._Modify_OVERTIMEAPPLY_ID;
@@ -190,7 +190,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 财务项目实例编号 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID {
             get {
                 return this._Modify_FINANCEPROINST_ID;
@@ -219,7 +219,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 申请人 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OVERTIMEAPPLY_PERSON {
             get {
                 return this._Modify_OVERTIMEAPPLY_PERSON;
@@ -248,7 +248,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 加班开始时间 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OVERTIMEAPPLY_STARTDATE {
             get {
                 return this._Modify_OVERTIMEAPPLY_STARTDATE;
@@ -277,7 +277,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 加班结束时间 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OVERTIMEAPPLY_ENDDATE {
             get {
                 return this._Modify_OVERTIMEAPPLY_ENDDATE;
@@ -306,7 +306,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 加班时长 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OVERTIMEAPPLY_DURATION {
             get {
                 return this._Modify_OVERTIMEAPPLY_DURATION;
@@ -335,7 +335,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 事由 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OVERTIMEAPPLY_REASONN {
             get {
                 return this._Modify_OVERTIMEAPPLY_REASONN;
@@ -364,7 +364,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 需求描述 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OVERTIMEAPPLY_DESC {
             get {
                 return this._Modify_OVERTIMEAPPLY_DESC;
@@ -393,7 +393,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 操作人 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STAFF_ID {
             get {
                 return this._Modify_STAFF_ID;
@@ -422,7 +422,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 操作人名称 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STAFF_NAME {
             get {
                 return this._Modify_STAFF_NAME;
@@ -451,7 +451,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         /// <summary>
         /// 标识属性 操作时间 是否已修改
         /// </summary>
-        [System.Runtime.Serialization.DataMember]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE {
             get {
                 return this._Modify_OPERATE_DATE;

@@ -70,7 +70,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPARTMENT_MANAGER
         {
             get
@@ -99,7 +99,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ESTIMATED_AMOUNT
         {
             get
@@ -128,7 +128,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURCHASE_TYPE
         {
             get
@@ -157,7 +157,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIALAPPLY_DESC
         {
             get
@@ -186,7 +186,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIALAPPLY_CODE
         {
             get
@@ -215,7 +215,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PRELIMINARY_OPINION
         {
             get
@@ -244,7 +244,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_GENERALMANAGER_APPROVAL
         {
             get
@@ -273,7 +273,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CHARGE_LEADER
         {
             get
@@ -302,7 +302,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCE_DEPARTMENT
         {
             get
@@ -331,7 +331,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PERSONNEL_DEPARTMENT
         {
             get
@@ -377,7 +377,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 _MATERIALAPPLY_ID_Encrypt = null;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIALAPPLY_ID
         {
             get
@@ -406,7 +406,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             get
@@ -435,7 +435,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get
@@ -464,7 +464,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPARTMENT_NAME
         {
             get
@@ -493,7 +493,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_WRITE_DATE
         {
             get
@@ -522,7 +522,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TOTALCOUNT
         {
             get
@@ -551,7 +551,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TOTALAMOUNT
         {
             get
@@ -580,7 +580,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_TOTALESTIMATED_COST
         {
             get

@@ -75,7 +75,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 _MATERIALAPPLYDETAIL_ID_Encrypt = null;
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIALAPPLYDETAIL_ID
         {
             get
@@ -104,7 +104,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIALAPPLY_ID
         {
             get
@@ -133,7 +133,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIAL_NAME
         {
             get
@@ -162,7 +162,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIAL_MODEL
         {
             get
@@ -191,7 +191,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIAL_CATEGORY
         {
             get
@@ -220,7 +220,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIAL_UNIT
         {
             get
@@ -249,7 +249,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIAL_COUNT
         {
             get
@@ -278,7 +278,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIAL_PRICE
         {
             get
@@ -307,7 +307,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIAL_PURPOSE
         {
             get
@@ -336,7 +336,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ESTIMATED_COST
         {
             get
@@ -365,7 +365,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_APPLYER
         {
             get
@@ -394,7 +394,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIAL_DESC
         {
             get

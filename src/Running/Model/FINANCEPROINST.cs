@@ -66,7 +66,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ACCEPT_NAME
         {
             get { return _Modify_ACCEPT_NAME; }
@@ -91,7 +91,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 受理编号类别
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ACCEPT_TYPE
         {
             get { return _Modify_ACCEPT_TYPE; }
@@ -110,7 +110,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get { return _Modify_STAFF_ID; }
@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get { return _Modify_STAFF_NAME; }
@@ -148,7 +148,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPT_ID
         {
             get { return _Modify_DEPT_ID; }
@@ -167,7 +167,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPT_NAME
         {
             get { return _Modify_DEPT_NAME; }
@@ -186,7 +186,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_NOWSTAFF_ID
         {
             get { return _Modify_NOWSTAFF_ID; }
@@ -205,7 +205,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_NOWSTAFF_NAME
         {
             get { return _Modify_NOWSTAFF_NAME; }
@@ -234,7 +234,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// 1)	如果为环节直接运转，存储当前环节定义id
         /// 2)	如果为环节并行运转，存储当前多个环节定义id（用逗号隔开）
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_NOWACTDEF_IDS
         {
             get { return _Modify_NOWACTDEF_IDS; }
@@ -253,7 +253,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_CREATEDATE
         {
             get { return _Modify_FINANCEPROINST_CREATEDATE; }
@@ -272,7 +272,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ENDDATE
         {
             get { return _Modify_FINANCEPROINST_ENDDATE; }
@@ -297,7 +297,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 当办结时，记录的下一步骤ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_NEXTID
         {
             get { return _Modify_FINANCEPROINST_NEXTID; }
@@ -316,7 +316,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_STATE
         {
             get { return _Modify_FINANCEPROINST_STATE; }
@@ -341,7 +341,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 功能块
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_FIELD
         {
             get { return _Modify_FINANCEPROINST_FIELD; }
@@ -360,7 +360,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_DESC
         {
             get { return _Modify_FINANCEPROINST_DESC; }
@@ -416,7 +416,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 主键Id
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             get { return _Modify_FINANCEPROINST_ID; }
@@ -435,7 +435,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PROINST_ID
         {
             get { return _Modify_PROINST_ID; }
@@ -454,7 +454,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PRODEF_ID
         {
             get { return _Modify_PRODEF_ID; }
@@ -473,7 +473,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ACCEPT_CODE
         {
             get { return _Modify_ACCEPT_CODE; }

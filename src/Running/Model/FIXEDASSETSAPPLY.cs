@@ -91,7 +91,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 主键Id
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FIXEDASSETSAPPLY_ID
         {
             get { return _Modify_FIXEDASSETSAPPLY_ID; }
@@ -116,7 +116,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 财务审批单 //数据库表名称:FINANCEPROINST
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             get { return _Modify_FINANCEPROINST_ID; }
@@ -141,7 +141,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 服务部门编号
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get { return _Modify_SERVERPART_ID; }
@@ -166,7 +166,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 物品名称
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIAL_NAME
         {
             get { return _Modify_MATERIAL_NAME; }
@@ -185,7 +185,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIAL_COUNT
         {
             get { return _Modify_MATERIAL_COUNT; }
@@ -204,7 +204,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIAL_BRAND
         {
             get { return _Modify_MATERIAL_BRAND; }
@@ -223,7 +223,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIAL_MODEL
         {
             get { return _Modify_MATERIAL_MODEL; }
@@ -248,7 +248,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 采购购置
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_MATERIAL_ATTRIBUTE
         {
             get { return _Modify_MATERIAL_ATTRIBUTE; }
@@ -273,7 +273,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 估计价值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ISASSESSMENT
         {
             get { return _Modify_ISASSESSMENT; }
@@ -298,7 +298,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 用途说明
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PURPOSE
         {
             get { return _Modify_PURPOSE; }
@@ -323,7 +323,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 部门经理
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPARTMENT_MANAGER
         {
             get { return _Modify_DEPARTMENT_MANAGER; }
@@ -342,7 +342,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SIGNATURE_DATE
         {
             get { return _Modify_SIGNATURE_DATE; }
@@ -361,7 +361,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FIXEDASSETSAPPLY_DESC
         {
             get { return _Modify_FIXEDASSETSAPPLY_DESC; }

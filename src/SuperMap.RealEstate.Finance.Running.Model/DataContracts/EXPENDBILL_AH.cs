@@ -56,7 +56,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 用于判断EXPENDBILL_AH_ID是否被修改过
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_EXPENDBILL_AH_ID
         {
             get { return _Modify_EXPENDBILL_AH_ID; }
@@ -81,7 +81,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 用于判断FINANCEPROINST_ID是否被修改过
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             get { return _Modify_FINANCEPROINST_ID; }
@@ -108,7 +108,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 用于判断PROJECT_NAME是否被修改过
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PROJECT_NAME
         {
             get { return _Modify_PROJECT_NAME; }
@@ -135,7 +135,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 用于判断BILL_COUNT是否被修改过
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BILL_COUNT
         {
             get { return _Modify_BILL_COUNT; }
@@ -160,7 +160,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 用于判断AMOUNT_LOWER是否被修改过
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_AMOUNT_LOWER
         {
             get { return _Modify_AMOUNT_LOWER; }
@@ -187,7 +187,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 用于判断AMOUNT_CAP是否被修改过
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_AMOUNT_CAP
         {
             get { return _Modify_AMOUNT_CAP; }
@@ -214,7 +214,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 用于判断PERSON_DEPARTMENT是否被修改过
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PERSON_DEPARTMENT
         {
             get { return _Modify_PERSON_DEPARTMENT; }
@@ -241,7 +241,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 用于判断PERSON_NAME是否被修改过
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PERSON_NAME
         {
             get { return _Modify_PERSON_NAME; }
@@ -266,7 +266,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 用于判断STAFF_ID是否被修改过
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get { return _Modify_STAFF_ID; }
@@ -293,7 +293,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 用于判断STAFF_NAME是否被修改过
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get { return _Modify_STAFF_NAME; }
@@ -323,7 +323,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 用于判断OPERATE_DATE是否被修改过
         ///</summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get { return _Modify_OPERATE_DATE; }

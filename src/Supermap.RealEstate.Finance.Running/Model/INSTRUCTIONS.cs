@@ -76,7 +76,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改INSTRUCTIONS_ID
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_INSTRUCTIONS_ID
 		{
 			set
@@ -110,7 +110,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改FINANCEPROINST_ID
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID
 		{
 			set
@@ -144,7 +144,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改INSTRUCTIONS_DEPARTMENT
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_INSTRUCTIONS_DEPARTMENT
 		{
 			set
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改INSTRUCTIONS_PERSON
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_INSTRUCTIONS_PERSON
 		{
 			set
@@ -212,7 +212,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改INSTRUCTIONS_CONTENT
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_INSTRUCTIONS_CONTENT
 		{
 			set
@@ -246,7 +246,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改INSTRUCTIONS_DESC
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_INSTRUCTIONS_DESC
 		{
 			set
@@ -280,7 +280,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改STAFF_ID
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			set
@@ -314,7 +314,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改STAFF_NAME
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			set
@@ -348,7 +348,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改OPERATE_DATE
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			set

@@ -90,7 +90,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改INVOICEDETAIL_AH_ID
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_INVOICEDETAIL_AH_ID
 		{
 			set
@@ -124,7 +124,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改INVOICE_AH_ID
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_INVOICE_AH_ID
 		{
 			set
@@ -158,7 +158,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改INVOICING_REASON
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_INVOICING_REASON
 		{
 			set
@@ -192,7 +192,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改INVOICING_PROJECT
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_INVOICING_PROJECT
 		{
 			set
@@ -226,7 +226,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改INVOICE_TYPE
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_INVOICE_TYPE
 		{
 			set
@@ -260,7 +260,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改INVOICE_RATE
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_INVOICE_RATE
 		{
 			set
@@ -294,7 +294,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改INVOICE_AMOUNT
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_INVOICE_AMOUNT
 		{
 			set
@@ -328,7 +328,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改PAYMENT_TYPE
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_PAYMENT_TYPE
 		{
 			set
@@ -362,7 +362,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改RECEIVABLES_AMOUNT
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_RECEIVABLES_AMOUNT
 		{
 			set
@@ -396,7 +396,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改PAIDED_AMOUNT
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_PAIDED_AMOUNT
 		{
 			set
@@ -430,7 +430,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改ACCOUNT_DATE
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_ACCOUNT_DATE
 		{
 			set
@@ -464,7 +464,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改PROJECT_PERIOD
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_PROJECT_PERIOD
 		{
 			set
@@ -498,7 +498,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改STAFF_ID
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			set
@@ -532,7 +532,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改STAFF_NAME
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			set
@@ -566,7 +566,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改OPERATE_DATE
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			set
@@ -600,7 +600,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否修改INVOICEDETAIL_AH_DESC
 		/// </summary>
-		[DataMemberAttribute]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_INVOICEDETAIL_AH_DESC
 		{
 			set

@@ -67,7 +67,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 领收证主键是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVDOCUMENT_ID
         {
             set { _Modify_RECEIVDOCUMENT_ID = value; }
@@ -98,7 +98,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 最后一个环节主键是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             set { _Modify_FINANCEPROINST_ID = value; }
@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 文件密级是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVDOCUMENT_UINT
         {
             set { _Modify_RECEIVDOCUMENT_UINT = value; }
@@ -160,7 +160,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 文号是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVDOCUMENT_CODE
         {
             set { _Modify_RECEIVDOCUMENT_CODE = value; }
@@ -191,7 +191,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 领收证日期是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVDOCUMENT_DATE
         {
             set { _Modify_RECEIVDOCUMENT_DATE = value; }
@@ -222,7 +222,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 事由是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVDOCUMENT_TITLE
         {
             set { _Modify_RECEIVDOCUMENT_TITLE = value; }
@@ -253,7 +253,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 领收文件数是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVDOCUMENT_COUNT
         {
             set { _Modify_RECEIVDOCUMENT_COUNT = value; }
@@ -284,7 +284,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 附件是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVDOCUMENT_ONCODE
         {
             set { _Modify_RECEIVDOCUMENT_ONCODE = value; }
@@ -315,7 +315,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 备注说明是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVDOCUMENT_DESC
         {
             set { _Modify_RECEIVDOCUMENT_DESC = value; }
@@ -346,7 +346,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         ///登记人是否赋值 
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             set { _Modify_STAFF_ID = value; }
@@ -378,7 +378,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 登记人是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             set { _Modify_STAFF_NAME = value; }
@@ -409,7 +409,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 经办日期是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             set { _Modify_OPERATE_DATE = value; }

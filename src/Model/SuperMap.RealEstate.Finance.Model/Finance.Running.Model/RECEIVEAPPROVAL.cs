@@ -67,7 +67,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 领收票据主键是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVEAPPROVAL_ID
         {
             set { _Modify_RECEIVEAPPROVAL_ID = value; }
@@ -98,7 +98,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 最后一个环节主键是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             set { _Modify_FINANCEPROINST_ID = value; }
@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 承办部门主键是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             set { _Modify_SERVERPART_ID = value; }
@@ -160,7 +160,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 承办部门是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPARTMENT_NAME
         {
             set { _Modify_DEPARTMENT_NAME = value; }
@@ -191,7 +191,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 填写日期是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_WRITE_DATE
         {
             set { _Modify_WRITE_DATE = value; }
@@ -222,7 +222,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 事由是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEPTION_REASON
         {
             set { _Modify_RECEPTION_REASON = value; }
@@ -253,7 +253,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 领收人姓名是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEPTION_PERSONNEL
         {
             set { _Modify_RECEPTION_PERSONNEL = value; }
@@ -284,7 +284,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 领收人数量是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEPTION_PERSONNEL_COUNT
         {
             set { _Modify_RECEPTION_PERSONNEL_COUNT = value; }
@@ -315,7 +315,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 领用金额是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEPTION_AMOUNT
         {
             set { _Modify_RECEPTION_AMOUNT = value; }
@@ -346,7 +346,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 经办人是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_HANDLER_NAME
         {
             set { _Modify_HANDLER_NAME = value; }
@@ -377,7 +377,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 部门领导是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPARTMENTAL_LEADERSHIP
         {
             set { _Modify_DEPARTMENTAL_LEADERSHIP = value; }
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 办公室领导职务是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OFFICE_NAME
         {
             set { _Modify_OFFICE_NAME = value; }
@@ -439,7 +439,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 办公室领导是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_LEADER_NAME
         {
             set { _Modify_LEADER_NAME = value; }
@@ -470,7 +470,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 备注说明是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVEAPPROVAL_DESC
         {
             set { _Modify_RECEIVEAPPROVAL_DESC = value; }
@@ -501,7 +501,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 文号是否赋值
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIVEAPPROVAL_CODE
         {
             set { _Modify_RECEIVEAPPROVAL_CODE = value; }

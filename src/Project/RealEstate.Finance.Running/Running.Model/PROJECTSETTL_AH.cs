@@ -74,7 +74,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CUR_PAYMENTAMOUNTPRO
 		{
 			get { return _Modify_CUR_PAYMENTAMOUNTPRO; }
@@ -98,7 +98,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PROJECTSETTL_AH_DESC
 		{
 			get { return _Modify_PROJECTSETTL_AH_DESC; }
@@ -148,7 +148,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PROJECTSETTL_AH_ID
 		{
 			get { return _Modify_PROJECTSETTL_AH_ID; }
@@ -172,7 +172,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID
 		{
 			get { return _Modify_FINANCEPROINST_ID; }
@@ -196,7 +196,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_FILE_COUNT
 		{
 			get { return _Modify_FILE_COUNT; }
@@ -220,7 +220,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_PROJECT_NAME
 		{
 			get { return _Modify_PROJECT_NAME; }
@@ -244,7 +244,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SETTL_DATE
 		{
 			get { return _Modify_SETTL_DATE; }
@@ -268,7 +268,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CONSTRUCTION_UNIT
 		{
 			get { return _Modify_CONSTRUCTION_UNIT; }
@@ -292,7 +292,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_SETTL_TYPE
 		{
 			get { return _Modify_SETTL_TYPE; }
@@ -316,7 +316,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TOTALAMOUNT
 		{
 			get { return _Modify_TOTALAMOUNT; }
@@ -340,7 +340,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TOTALAMOUNT_PAY
 		{
 			get { return _Modify_TOTALAMOUNT_PAY; }
@@ -364,7 +364,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_AMOUNT
 		{
 			get { return _Modify_COMPACT_AMOUNT; }
@@ -388,7 +388,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPACT_SETTLEAMOUNT
 		{
 			get { return _Modify_COMPACT_SETTLEAMOUNT; }
@@ -412,7 +412,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CURPRE_PROGRESSPAYMENTS
 		{
 			get { return _Modify_CURPRE_PROGRESSPAYMENTS; }
@@ -436,7 +436,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CURPRE_WARRANTYDEPOSIT
 		{
 			get { return _Modify_CURPRE_WARRANTYDEPOSIT; }
@@ -460,7 +460,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CUR_SETTLEAMOUNT
 		{
 			get { return _Modify_CUR_SETTLEAMOUNT; }
@@ -484,7 +484,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CUR_WARRANTYDEPOSIT
 		{
 			get { return _Modify_CUR_WARRANTYDEPOSIT; }
@@ -508,7 +508,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_TOTAL_WARRANTYDEPOSIT
 		{
 			get { return _Modify_TOTAL_WARRANTYDEPOSIT; }
@@ -532,7 +532,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_CUR_PAYMENTAMOUNT
 		{
 			get { return _Modify_CUR_PAYMENTAMOUNT; }
@@ -556,7 +556,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_INTERIM_FINAL_SETTLEMENT
 		{
 			get { return _Modify_INTERIM_FINAL_SETTLEMENT; }
@@ -580,7 +580,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get { return _Modify_STAFF_ID; }
@@ -604,7 +604,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get { return _Modify_STAFF_NAME; }
@@ -628,7 +628,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 		}
 
-		[DataMember()]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get { return _Modify_OPERATE_DATE; }

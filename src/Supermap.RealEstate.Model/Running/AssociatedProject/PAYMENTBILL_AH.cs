@@ -56,7 +56,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示PAYMENTBILL_AH_ID属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENTBILL_AH_ID
         {
             get { return _Modify_PAYMENTBILL_AH_ID; }
@@ -84,7 +84,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示FINANCEPROINST_ID属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             get { return _Modify_FINANCEPROINST_ID; }
@@ -112,7 +112,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示DEPARTMENT属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPARTMENT
         {
             get { return _Modify_DEPARTMENT; }
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示DEPARMENT_HEAD属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPARMENT_HEAD
         {
             get { return _Modify_DEPARMENT_HEAD; }
@@ -168,7 +168,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示AMOUNT_LOWER属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_AMOUNT_LOWER
         {
             get { return _Modify_AMOUNT_LOWER; }
@@ -196,7 +196,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示AMOUNT_CAP属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_AMOUNT_CAP
         {
             get { return _Modify_AMOUNT_CAP; }
@@ -224,7 +224,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示ECONOMIC_MATTERS属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ECONOMIC_MATTERS
         {
             get { return _Modify_ECONOMIC_MATTERS; }
@@ -252,7 +252,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示PAYEE属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYEE
         {
             get { return _Modify_PAYEE; }
@@ -280,7 +280,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示BANK_NAME属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BANK_NAME
         {
             get { return _Modify_BANK_NAME; }
@@ -308,7 +308,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示BANK_ACCOUNT属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BANK_ACCOUNT
         {
             get { return _Modify_BANK_ACCOUNT; }
@@ -336,7 +336,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示STAFF_ID属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get { return _Modify_STAFF_ID; }
@@ -364,7 +364,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示STAFF_NAME属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get { return _Modify_STAFF_NAME; }
@@ -392,7 +392,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示OPERATE_DATE属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get { return _Modify_OPERATE_DATE; }

@@ -56,7 +56,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示PROINSTCOMPACT_ID属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PROINSTCOMPACT_ID
         {
             get { return _Modify_PROINSTCOMPACT_ID; }
@@ -84,7 +84,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示FINANCEPROINST_ID属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             get { return _Modify_FINANCEPROINST_ID; }
@@ -112,7 +112,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示COMPACT_NAME属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMPACT_NAME
         {
             get { return _Modify_COMPACT_NAME; }
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示COMPACT_RELEVANT属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMPACT_RELEVANT
         {
             get { return _Modify_COMPACT_RELEVANT; }
@@ -168,7 +168,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示UNDERTAKING_DEPARTMENT属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_UNDERTAKING_DEPARTMENT
         {
             get { return _Modify_UNDERTAKING_DEPARTMENT; }
@@ -196,7 +196,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示REVIEW_METHOD属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_REVIEW_METHOD
         {
             get { return _Modify_REVIEW_METHOD; }
@@ -224,7 +224,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示COMPACT_TYPE属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMPACT_TYPE
         {
             get { return _Modify_COMPACT_TYPE; }
@@ -252,7 +252,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示SIGNING_PROCEDURE属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SIGNING_PROCEDURE
         {
             get { return _Modify_SIGNING_PROCEDURE; }
@@ -280,7 +280,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示OTHERCOMPACT_TYPE属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OTHERCOMPACT_TYPE
         {
             get { return _Modify_OTHERCOMPACT_TYPE; }
@@ -308,7 +308,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示OTHER_SEAL属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OTHER_SEAL
         {
             get { return _Modify_OTHER_SEAL; }
@@ -336,7 +336,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示OUR_SEAL属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OUR_SEAL
         {
             get { return _Modify_OUR_SEAL; }
@@ -364,7 +364,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示COMPACTTOFINANCE属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMPACTTOFINANCE
         {
             get { return _Modify_COMPACTTOFINANCE; }
@@ -392,7 +392,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示COMPACTSENDRELEVANT属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMPACTSENDRELEVANT
         {
             get { return _Modify_COMPACTSENDRELEVANT; }
@@ -420,7 +420,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示COMPACTSAVEHOST属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMPACTSAVEHOST
         {
             get { return _Modify_COMPACTSAVEHOST; }
@@ -448,7 +448,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示PROINSTCOMPACT_DESC属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PROINSTCOMPACT_DESC
         {
             get { return _Modify_PROINSTCOMPACT_DESC; }

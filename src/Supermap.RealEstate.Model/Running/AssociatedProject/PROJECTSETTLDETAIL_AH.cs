@@ -56,7 +56,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示PROJECTSETTLDETAIL_AH_ID属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PROJECTSETTLDETAIL_AH_ID
         {
             get { return _Modify_PROJECTSETTLDETAIL_AH_ID; }
@@ -84,7 +84,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示PROJECTSETTL_AH_ID属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PROJECTSETTL_AH_ID
         {
             get { return _Modify_PROJECTSETTL_AH_ID; }
@@ -112,7 +112,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示FINANCEPROINST_ID属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             get { return _Modify_FINANCEPROINST_ID; }
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示PERIODS属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PERIODS
         {
             get { return _Modify_PERIODS; }
@@ -168,7 +168,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示SETTL_AMOUNT属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SETTL_AMOUNT
         {
             get { return _Modify_SETTL_AMOUNT; }
@@ -196,7 +196,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 指示PAY_AMOUNT属性是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAY_AMOUNT
         {
             get { return _Modify_PAY_AMOUNT; }

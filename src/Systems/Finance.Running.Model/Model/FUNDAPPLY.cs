@@ -103,7 +103,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				this._FUNDAPPLY_ID_Encrypt = null;
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FUNDAPPLY_ID
 		{
 			get
@@ -133,7 +133,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID
 		{
 			get
@@ -161,7 +161,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLY_EXPLAIN
 		{
 			get
@@ -189,7 +189,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_RECIPIENT_BANK
 		{
 			get
@@ -217,7 +217,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_RECIPIENT_ACCOUNT
 		{
 			get
@@ -245,7 +245,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PAY_BANK
 		{
 			get
@@ -273,7 +273,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PAY_ACCOUNT
 		{
 			get
@@ -301,7 +301,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FUND_INFO
 		{
 			get
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_DEPARTMENT_NAME
 		{
 			get
@@ -357,7 +357,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PAYEE_DEPARTMENT
 		{
 			get
@@ -385,7 +385,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PAYEE_PERSONCARD
 		{
 			get
@@ -413,7 +413,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PAYEE_PERSON
 		{
 			get
@@ -443,7 +443,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PAYEE_DATE
 		{
 			get
@@ -471,7 +471,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PAYEE_USE
 		{
 			get
@@ -499,7 +499,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PAYMENT_CAP
 		{
 			get
@@ -529,7 +529,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PAYMENT_LOWER
 		{
 			get
@@ -559,7 +559,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FUNDAPPLY_CREATEDATE
 		{
 			get
@@ -589,7 +589,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get
@@ -617,7 +617,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get
@@ -647,7 +647,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get
@@ -675,7 +675,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FUNDAPPLY_DESC
 		{
 			get
@@ -703,7 +703,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FUNDAPPLYTYPE
 		{
 			get
@@ -731,7 +731,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PHONE
 		{
 			get
@@ -759,7 +759,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_RECIPIENT_NUM
 		{
 			get
@@ -787,7 +787,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_RECIPIENT_NETWORK
 		{
 			get
@@ -817,7 +817,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ENCLOSURE_NUMBER
 		{
 			get

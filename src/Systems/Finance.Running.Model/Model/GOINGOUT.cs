@@ -46,7 +46,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_GOINGOUT_DURATION
 		{
 			get
@@ -74,7 +74,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_GOINGOUT_REASON
 		{
 			get
@@ -102,7 +102,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_GOINGOUT_DESC
 		{
 			get
@@ -132,7 +132,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get
@@ -160,7 +160,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get
@@ -190,7 +190,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get
@@ -245,7 +245,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				this._GOINGOUT_ID_Encrypt = null;
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_GOINGOUT_ID
 		{
 			get
@@ -275,7 +275,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID
 		{
 			get
@@ -305,7 +305,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_GOINGOUT_STARTDATE
 		{
 			get
@@ -335,7 +335,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				}
 			}
 		}
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_GOINGOUT_ENDDATE
 		{
 			get

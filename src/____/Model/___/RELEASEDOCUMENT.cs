@@ -66,7 +66,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_RELEASEDOCUMENT_ID{
 			get{return _Modify_RELEASEDOCUMENT_ID;}
 			set{_Modify_RELEASEDOCUMENT_ID=value;}
@@ -89,7 +89,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID{
 			get{return _Modify_FINANCEPROINST_ID;}
 			set{_Modify_FINANCEPROINST_ID=value;}
@@ -112,7 +112,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_DEPARTMENT{
 			get{return _Modify_DEPARTMENT;}
 			set{_Modify_DEPARTMENT=value;}
@@ -135,7 +135,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_RELEASEDOCUMENT_TITLE{
 			get{return _Modify_RELEASEDOCUMENT_TITLE;}
 			set{_Modify_RELEASEDOCUMENT_TITLE=value;}
@@ -158,7 +158,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_RELEASEDOCUMENT_CONTENT{
 			get{return _Modify_RELEASEDOCUMENT_CONTENT;}
 			set{_Modify_RELEASEDOCUMENT_CONTENT=value;}
@@ -181,7 +181,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_RELEASEDOCUMENT_DESC{
 			get{return _Modify_RELEASEDOCUMENT_DESC;}
 			set{_Modify_RELEASEDOCUMENT_DESC=value;}
@@ -204,7 +204,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID{
 			get{return _Modify_STAFF_ID;}
 			set{_Modify_STAFF_ID=value;}
@@ -227,7 +227,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME{
 			get{return _Modify_STAFF_NAME;}
 			set{_Modify_STAFF_NAME=value;}
@@ -250,7 +250,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE{
 			get{return _Modify_OPERATE_DATE;}
 			set{_Modify_OPERATE_DATE=value;}

@@ -66,7 +66,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID{
 			get{return _Modify_STAFF_ID;}
 			set{_Modify_STAFF_ID=value;}
@@ -89,7 +89,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME{
 			get{return _Modify_STAFF_NAME;}
 			set{_Modify_STAFF_NAME=value;}
@@ -112,7 +112,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE{
 			get{return _Modify_OPERATE_DATE;}
 			set{_Modify_OPERATE_DATE=value;}
@@ -135,7 +135,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUBSCRIBEFEE_DESC{
 			get{return _Modify_SUBSCRIBEFEE_DESC;}
 			set{_Modify_SUBSCRIBEFEE_DESC=value;}
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUBSCRIBEFEE_ID{
 			get{return _Modify_SUBSCRIBEFEE_ID;}
 			set{_Modify_SUBSCRIBEFEE_ID=value;}
@@ -201,7 +201,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID{
 			get{return _Modify_FINANCEPROINST_ID;}
 			set{_Modify_FINANCEPROINST_ID=value;}
@@ -224,7 +224,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_DEPARTMENT_NAME{
 			get{return _Modify_DEPARTMENT_NAME;}
 			set{_Modify_DEPARTMENT_NAME=value;}
@@ -247,7 +247,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLY_PERSON{
 			get{return _Modify_APPLY_PERSON;}
 			set{_Modify_APPLY_PERSON=value;}
@@ -270,7 +270,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLY_DATE{
 			get{return _Modify_APPLY_DATE;}
 			set{_Modify_APPLY_DATE=value;}
@@ -293,7 +293,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLY_INFO{
 			get{return _Modify_APPLY_INFO;}
 			set{_Modify_APPLY_INFO=value;}
@@ -316,7 +316,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_NAME{
 			get{return _Modify_COMMODITY_NAME;}
 			set{_Modify_COMMODITY_NAME=value;}
@@ -339,7 +339,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMMODITY_RULE{
 			get{return _Modify_COMMODITY_RULE;}
 			set{_Modify_COMMODITY_RULE=value;}
@@ -362,7 +362,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BUDGET_PRICE{
 			get{return _Modify_BUDGET_PRICE;}
 			set{_Modify_BUDGET_PRICE=value;}
@@ -385,7 +385,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLY_OTHER{
 			get{return _Modify_APPLY_OTHER;}
 			set{_Modify_APPLY_OTHER=value;}
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_VISITOR_DATE{
 			get{return _Modify_VISITOR_DATE;}
 			set{_Modify_VISITOR_DATE=value;}
@@ -431,7 +431,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_VISITOR_PERSONS{
 			get{return _Modify_VISITOR_PERSONS;}
 			set{_Modify_VISITOR_PERSONS=value;}
@@ -454,7 +454,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLY_STAFF{
 			get{return _Modify_APPLY_STAFF;}
 			set{_Modify_APPLY_STAFF=value;}
@@ -477,7 +477,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ACCOMPANY_PERSON{
 			get{return _Modify_ACCOMPANY_PERSON;}
 			set{_Modify_ACCOMPANY_PERSON=value;}
@@ -500,7 +500,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 是否有变化
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_HOTEL_INFO{
 			get{return _Modify_HOTEL_INFO;}
 			set{_Modify_HOTEL_INFO=value;}

@@ -52,7 +52,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_EXPENDBILL_ID;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_EXPENDBILL_ID
 		{
 			get { return this._Modify_EXPENDBILL_ID; }
@@ -74,7 +74,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_FINANCEPROINST_ID;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_FINANCEPROINST_ID
 		{
 			get { return this._Modify_FINANCEPROINST_ID; }
@@ -96,7 +96,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_EXPENDBILL_CODE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_EXPENDBILL_CODE
 		{
 			get { return this._Modify_EXPENDBILL_CODE; }
@@ -121,7 +121,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_EXPENDBILL_TYPE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_EXPENDBILL_TYPE
 		{
 			get { return this._Modify_EXPENDBILL_TYPE; }
@@ -143,7 +143,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_EXPENDBILL_STATE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_EXPENDBILL_STATE
 		{
 			get { return this._Modify_EXPENDBILL_STATE; }
@@ -165,7 +165,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_OBSOLETE_PERSON;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_OBSOLETE_PERSON
 		{
 			get { return this._Modify_OBSOLETE_PERSON; }
@@ -187,7 +187,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_OBSOLETE_DATE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_OBSOLETE_DATE
 		{
 			get { return this._Modify_OBSOLETE_DATE; }
@@ -209,7 +209,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_DEPARTMENT_NAME;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_DEPARTMENT_NAME
 		{
 			get { return this._Modify_DEPARTMENT_NAME; }
@@ -231,7 +231,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_EXPENDBILL_DATE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_EXPENDBILL_DATE
 		{
 			get { return this._Modify_EXPENDBILL_DATE; }
@@ -253,7 +253,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_BUSINESS_PERSON;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_BUSINESS_PERSON
 		{
 			get { return this._Modify_BUSINESS_PERSON; }
@@ -275,7 +275,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_BUSINESS_REASON;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_BUSINESS_REASON
 		{
 			get { return this._Modify_BUSINESS_REASON; }
@@ -297,7 +297,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_EXPENDBILL_NAME;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_EXPENDBILL_NAME
 		{
 			get { return this._Modify_EXPENDBILL_NAME; }
@@ -319,7 +319,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_PAYMENT_LOWER;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_PAYMENT_LOWER
 		{
 			get { return this._Modify_PAYMENT_LOWER; }
@@ -341,7 +341,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_PAYMENT_CAP;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_PAYMENT_CAP
 		{
 			get { return this._Modify_PAYMENT_CAP; }
@@ -363,7 +363,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_PAYMENT_COUNT;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_PAYMENT_COUNT
 		{
 			get { return this._Modify_PAYMENT_COUNT; }
@@ -385,7 +385,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_CONTRACT_CODE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_CONTRACT_CODE
 		{
 			get { return this._Modify_CONTRACT_CODE; }
@@ -407,7 +407,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_FUNDS_USE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_FUNDS_USE
 		{
 			get { return this._Modify_FUNDS_USE; }
@@ -429,7 +429,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_CONTRACT_TOTALAMOUNT;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_CONTRACT_TOTALAMOUNT
 		{
 			get { return this._Modify_CONTRACT_TOTALAMOUNT; }
@@ -451,7 +451,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_PAY_BASIS;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_PAY_BASIS
 		{
 			get { return this._Modify_PAY_BASIS; }
@@ -473,7 +473,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_PERPAID_TOTALAMOUNT;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_PERPAID_TOTALAMOUNT
 		{
 			get { return this._Modify_PERPAID_TOTALAMOUNT; }
@@ -498,7 +498,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_INBUDGET;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_INBUDGET
 		{
 			get { return this._Modify_INBUDGET; }
@@ -520,7 +520,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_BUDGET_AMOUNT;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_BUDGET_AMOUNT
 		{
 			get { return this._Modify_BUDGET_AMOUNT; }
@@ -542,7 +542,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_BUDGET_NAME;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_BUDGET_NAME
 		{
 			get { return this._Modify_BUDGET_NAME; }
@@ -567,7 +567,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_ELECTRONIC_INVOICE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_ELECTRONIC_INVOICE
 		{
 			get { return this._Modify_ELECTRONIC_INVOICE; }
@@ -589,7 +589,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_BILLCODE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_BILLCODE
 		{
 			get { return this._Modify_BILLCODE; }
@@ -611,7 +611,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_PAYEE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_PAYEE
 		{
 			get { return this._Modify_PAYEE; }
@@ -633,7 +633,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_PAYEE_ACCOUNT;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_PAYEE_ACCOUNT
 		{
 			get { return this._Modify_PAYEE_ACCOUNT; }
@@ -655,7 +655,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_BANK_NAME;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_BANK_NAME
 		{
 			get { return this._Modify_BANK_NAME; }
@@ -677,7 +677,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_APPLICAION_SITE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_APPLICAION_SITE
 		{
 			get { return this._Modify_APPLICAION_SITE; }
@@ -699,7 +699,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_EXPENDITURE_EXPLAIN;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_EXPENDITURE_EXPLAIN
 		{
 			get { return this._Modify_EXPENDITURE_EXPLAIN; }
@@ -721,7 +721,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_PROPERTY_PRICE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_PROPERTY_PRICE
 		{
 			get { return this._Modify_PROPERTY_PRICE; }
@@ -743,7 +743,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_DEPRECIATION_PRICE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_DEPRECIATION_PRICE
 		{
 			get { return this._Modify_DEPRECIATION_PRICE; }
@@ -765,7 +765,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_FIXEDASSETS_PRICE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_FIXEDASSETS_PRICE
 		{
 			get { return this._Modify_FIXEDASSETS_PRICE; }
@@ -787,7 +787,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_BUY_DATE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_BUY_DATE
 		{
 			get { return this._Modify_BUY_DATE; }
@@ -809,7 +809,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_BUY_AMOUNT;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_BUY_AMOUNT
 		{
 			get { return this._Modify_BUY_AMOUNT; }
@@ -831,7 +831,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_STAFF_ID;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_STAFF_ID
 		{
 			get { return this._Modify_STAFF_ID; }
@@ -853,7 +853,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_STAFF_NAME;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_STAFF_NAME
 		{
 			get { return this._Modify_STAFF_NAME; }
@@ -875,7 +875,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_OPERATE_DATE;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_OPERATE_DATE
 		{
 			get { return this._Modify_OPERATE_DATE; }
@@ -897,7 +897,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_PRINT_COUNT;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_PRINT_COUNT
 		{
 			get { return this._Modify_PRINT_COUNT; }
@@ -919,7 +919,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_EXPENDBILL_DESC;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_EXPENDBILL_DESC
 		{
 			get { return this._Modify_EXPENDBILL_DESC; }
@@ -941,7 +941,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		}
 		
 		private bool _Modify_EXPENDBILL_DETILS;
-		[DataMemberAttribute]  
+		[DataMemberAttribute(Order = 1)]  
 		public bool Modify_EXPENDBILL_DETILS
 		{
 			get { return this._Modify_EXPENDBILL_DETILS; }

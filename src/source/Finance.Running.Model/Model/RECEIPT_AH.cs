@@ -66,7 +66,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 用于说明RECEIPT_AH_ID是否被修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIPT_AH_ID
         {
             get
@@ -96,7 +96,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             get
@@ -127,7 +127,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIPT_CODE
         {
             get
@@ -158,7 +158,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIPT_DATE
         {
             get
@@ -189,7 +189,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIPT_PAYER
         {
             get
@@ -220,7 +220,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIPT_CATEGORY
         {
             get
@@ -250,7 +250,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENT_METHOD
         {
             get
@@ -281,7 +281,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_AMOUNT_LOWER
         {
             get
@@ -312,7 +312,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_AMOUNT_CAP
         {
             get
@@ -343,7 +343,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIPT_NAME
         {
             get
@@ -374,7 +374,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENT_DATE
         {
             get
@@ -405,7 +405,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get
@@ -436,7 +436,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get
@@ -467,7 +467,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get
@@ -498,7 +498,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
                 }
             }
         }
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RECEIPT_AH_DESC
         {
             get

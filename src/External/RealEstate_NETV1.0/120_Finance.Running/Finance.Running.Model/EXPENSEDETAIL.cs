@@ -122,7 +122,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(报销单明细ID)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_EXPENSEDETAIL_ID
 		{
 			get
@@ -156,7 +156,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(报销单ID)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_EXPENSEBILL_ID
 		{
 			get
@@ -190,7 +190,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(出发日期)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_START_DATE
 		{
 			get
@@ -224,7 +224,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(出发地点)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_START_PLACE
 		{
 			get
@@ -258,7 +258,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(到达日期)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ARRIVE_DATE
 		{
 			get
@@ -292,7 +292,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(到达地点)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ARRIVE_PLACE
 		{
 			get
@@ -326,7 +326,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(出差时间)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_TRAVEL_DAY
 		{
 			get
@@ -360,7 +360,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(交通工具)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_VEHICLE_TYPE
 		{
 			get
@@ -394,7 +394,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(交通费据数量)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BILL_COUNT
 		{
 			get
@@ -428,7 +428,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(交通费据金额)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BILL_AMOUNT
 		{
 			get
@@ -462,7 +462,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(补贴人数)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUBSIDY_POPULATION
 		{
 			get
@@ -496,7 +496,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(补贴天数)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUBSIDY_DAY
 		{
 			get
@@ -530,7 +530,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(补贴总额)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SUBSIDY_AMOUNT
 		{
 			get
@@ -564,7 +564,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(其他)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OTHER_COST
 		{
 			get
@@ -598,7 +598,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(其他据数量)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OTHERBILL_COUNT
 		{
 			get
@@ -632,7 +632,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(其他据金额)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OTHERBILL_AMOUNT
 		{
 			get
@@ -666,7 +666,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(日期)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_EXPENSEDETAIL_DATE
 		{
 			get
@@ -700,7 +700,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(摘要)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_EXPENSE_DETAIL
 		{
 			get
@@ -734,7 +734,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(据数量)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_EXPENSEDETAIL_COUNT
 		{
 			get
@@ -768,7 +768,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(据金额)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_EXPENSEDETAIL_AMOUNT
 		{
 			get
@@ -802,7 +802,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(市内交通费)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_URBAN_TRAFFIC_ALLOWANCE
 		{
 			get
@@ -836,7 +836,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(交通费)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_TRAFFIC_EXPENSE
 		{
 			get
@@ -870,7 +870,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(住宿费)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_HOTEL_EXPENSE
 		{
 			get
@@ -904,7 +904,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(审核金额)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_AUDIT_AMOUNT
 		{
 			get
@@ -938,7 +938,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(审核公里数)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_AUDIT_COUNT
 		{
 			get
@@ -972,7 +972,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(费用项目)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_EXPENSE_ITEM
 		{
 			get
@@ -1006,7 +1006,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改的字段(描述)
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_EXPENSEDETAIL_DESC
 		{
 			get

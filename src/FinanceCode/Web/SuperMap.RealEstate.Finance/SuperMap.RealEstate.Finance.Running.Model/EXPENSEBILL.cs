@@ -29,7 +29,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记ENCLOSURE_CAPITALIZATION_COUNT是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ENCLOSURE_CAPITALIZATION_COUNT { get { return _Modify_ENCLOSURE_CAPITALIZATION_COUNT; } set { _Modify_ENCLOSURE_CAPITALIZATION_COUNT = value; } }
         /// <summary>
         /// 银行账号
@@ -50,7 +50,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记BANK_ACCOUNT是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BANK_ACCOUNT { get { return _Modify_BANK_ACCOUNT; } set { _Modify_BANK_ACCOUNT = value; } }
         /// <summary>
         /// 付款下限
@@ -71,7 +71,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记PAYMENT_LOWER是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENT_LOWER { get { return _Modify_PAYMENT_LOWER; } set { _Modify_PAYMENT_LOWER = value; } }
         /// <summary>
         /// 付款上限
@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记PAYMENT_CAP是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENT_CAP { get { return _Modify_PAYMENT_CAP; } set { _Modify_PAYMENT_CAP = value; } }
         /// <summary>
         /// 收支类别
@@ -113,7 +113,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记PAY_TYPE是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAY_TYPE { get { return _Modify_PAY_TYPE; } set { _Modify_PAY_TYPE = value; } }
         /// <summary>
         /// 收支类型明细
@@ -134,7 +134,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记PAYMENT_DETAIL是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENT_DETAIL { get { return _Modify_PAYMENT_DETAIL; } set { _Modify_PAYMENT_DETAIL = value; } }
         /// <summary>
         /// 预缴金额
@@ -155,7 +155,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记PREPAY_EXPENSE是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PREPAY_EXPENSE { get { return _Modify_PREPAY_EXPENSE; } set { _Modify_PREPAY_EXPENSE = value; } }
         /// <summary>
         /// 预缴时间
@@ -176,7 +176,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记PREPAY_DATE是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PREPAY_DATE { get { return _Modify_PREPAY_DATE; } set { _Modify_PREPAY_DATE = value; } }
         /// <summary>
         /// 退还金额
@@ -197,7 +197,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记PAYMENT_RETURN是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENT_RETURN { get { return _Modify_PAYMENT_RETURN; } set { _Modify_PAYMENT_RETURN = value; } }
         /// <summary>
         /// 补缴金额
@@ -218,7 +218,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记PAYMENT_COMPLEMENT是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYMENT_COMPLEMENT { get { return _Modify_PAYMENT_COMPLEMENT; } set { _Modify_PAYMENT_COMPLEMENT = value; } }
         /// <summary>
         /// 所属服务部经理
@@ -239,7 +239,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记SERVERPART_MANAGER是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_MANAGER { get { return _Modify_SERVERPART_MANAGER; } set { _Modify_SERVERPART_MANAGER = value; } }
         /// <summary>
         /// 滞纳金管理费经理
@@ -260,7 +260,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记STAGNATE_MANAGER是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAGNATE_MANAGER { get { return _Modify_STAGNATE_MANAGER; } set { _Modify_STAGNATE_MANAGER = value; } }
         /// <summary>
         /// 财务专员
@@ -281,7 +281,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记FINANCE_STAFF是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCE_STAFF { get { return _Modify_FINANCE_STAFF; } set { _Modify_FINANCE_STAFF = value; } }
         /// <summary>
         /// 部门主管
@@ -302,7 +302,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记DEPARTMENT_HEAD是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPARTMENT_HEAD { get { return _Modify_DEPARTMENT_HEAD; } set { _Modify_DEPARTMENT_HEAD = value; } }
         /// <summary>
         /// 申请人
@@ -323,7 +323,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记APPLY_STAFF是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_APPLY_STAFF { get { return _Modify_APPLY_STAFF; } set { _Modify_APPLY_STAFF = value; } }
         /// <summary>
         /// 附件张数
@@ -344,7 +344,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记ENCLOSURE_COUNT是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ENCLOSURE_COUNT { get { return _Modify_ENCLOSURE_COUNT; } set { _Modify_ENCLOSURE_COUNT = value; } }
         /// <summary>
         /// 金额合计
@@ -365,7 +365,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记EXPENSEBILL_TOTALAMOUNT是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_EXPENSEBILL_TOTALAMOUNT { get { return _Modify_EXPENSEBILL_TOTALAMOUNT; } set { _Modify_EXPENSEBILL_TOTALAMOUNT = value; } }
         /// <summary>
         /// 打印次数
@@ -386,7 +386,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记PRINT_COUNT是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PRINT_COUNT { get { return _Modify_PRINT_COUNT; } set { _Modify_PRINT_COUNT = value; } }
         /// <summary>
         /// 公司名称
@@ -407,7 +407,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记COMPANY_NAME是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_COMPANY_NAME { get { return _Modify_COMPANY_NAME; } set { _Modify_COMPANY_NAME = value; } }
         /// <summary>
         /// 填单日期
@@ -428,7 +428,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记WRITE_DATE是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_WRITE_DATE { get { return _Modify_WRITE_DATE; } set { _Modify_WRITE_DATE = value; } }
         /// <summary>
         /// 财务部门领导
@@ -449,7 +449,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记FIN_DEPARTMENT_LEADER是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FIN_DEPARTMENT_LEADER { get { return _Modify_FIN_DEPARTMENT_LEADER; } set { _Modify_FIN_DEPARTMENT_LEADER = value; } }
         /// <summary>
         /// 出纳员
@@ -470,7 +470,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记CASHIER是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CASHIER { get { return _Modify_CASHIER; } set { _Modify_CASHIER = value; } }
         /// <summary>
         /// 所属经营部门经理
@@ -491,7 +491,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记BUS_DEPARTMENT_MANAGER是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUS_DEPARTMENT_MANAGER { get { return _Modify_BUS_DEPARTMENT_MANAGER; } set { _Modify_BUS_DEPARTMENT_MANAGER = value; } }
         /// <summary>
         /// 申请人主管
@@ -512,7 +512,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记APPLY_STAFF_MANAGER是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_APPLY_STAFF_MANAGER { get { return _Modify_APPLY_STAFF_MANAGER; } set { _Modify_APPLY_STAFF_MANAGER = value; } }
         /// <summary>
         /// 描述
@@ -533,7 +533,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记EXPENSEBILL_DESC是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_EXPENSEBILL_DESC { get { return _Modify_EXPENSEBILL_DESC; } set { _Modify_EXPENSEBILL_DESC = value; } }
         /// <summary>
         /// 银行存取单ID 加密字符串
@@ -583,7 +583,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记EXPENSEBILL_ID是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_EXPENSEBILL_ID { get { return _Modify_EXPENSEBILL_ID; } set { _Modify_EXPENSEBILL_ID = value; } }
         /// <summary>
         /// 流程实例ID
@@ -604,7 +604,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记FINANCEPROINST_ID是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID { get { return _Modify_FINANCEPROINST_ID; } set { _Modify_FINANCEPROINST_ID = value; } }
         /// <summary>
         /// 单据编号
@@ -625,7 +625,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记EXPENSEBILL_CODE是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_EXPENSEBILL_CODE { get { return _Modify_EXPENSEBILL_CODE; } set { _Modify_EXPENSEBILL_CODE = value; } }
         /// <summary>
         /// 单据类型
@@ -646,7 +646,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记EXPENSEBILL_TYPE是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_EXPENSEBILL_TYPE { get { return _Modify_EXPENSEBILL_TYPE; } set { _Modify_EXPENSEBILL_TYPE = value; } }
         /// <summary>
         /// 单据状态
@@ -667,7 +667,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记EXPENSEBILL_STATE是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_EXPENSEBILL_STATE { get { return _Modify_EXPENSEBILL_STATE; } set { _Modify_EXPENSEBILL_STATE = value; } }
         /// <summary>
         /// 作废人
@@ -688,7 +688,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记OBSOLETE_PERSON是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OBSOLETE_PERSON { get { return _Modify_OBSOLETE_PERSON; } set { _Modify_OBSOLETE_PERSON = value; } }
         /// <summary>
         /// 作废日期
@@ -709,7 +709,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记OBSOLETE_DATE是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OBSOLETE_DATE { get { return _Modify_OBSOLETE_DATE; } set { _Modify_OBSOLETE_DATE = value; } }
         /// <summary>
         /// 服务部门ID
@@ -730,7 +730,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记SERVERPART_ID是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_SERVERPART_ID { get { return _Modify_SERVERPART_ID; } set { _Modify_SERVERPART_ID = value; } }
         /// <summary>
         /// 经营部门名
@@ -751,7 +751,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记DEPARTMENT_NAME是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPARTMENT_NAME { get { return _Modify_DEPARTMENT_NAME; } set { _Modify_DEPARTMENT_NAME = value; } }
         /// <summary>
         /// 存取日期
@@ -772,7 +772,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记EXPENSE_DATE是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_EXPENSE_DATE { get { return _Modify_EXPENSE_DATE; } set { _Modify_EXPENSE_DATE = value; } }
         /// <summary>
         /// 业务人员
@@ -793,7 +793,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记BUSINESS_PERSON是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESS_PERSON { get { return _Modify_BUSINESS_PERSON; } set { _Modify_BUSINESS_PERSON = value; } }
         /// <summary>
         /// 摘要
@@ -814,7 +814,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记BUSINESS_REASON是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BUSINESS_REASON { get { return _Modify_BUSINESS_REASON; } set { _Modify_BUSINESS_REASON = value; } }
         /// <summary>
         /// 收款人单位
@@ -835,7 +835,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记PAYEE_UNIT是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_PAYEE_UNIT { get { return _Modify_PAYEE_UNIT; } set { _Modify_PAYEE_UNIT = value; } }
         /// <summary>
         /// 开户银行
@@ -856,7 +856,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 标记BANK_NAME是否已经修改过
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_BANK_NAME { get { return _Modify_BANK_NAME; } set { _Modify_BANK_NAME = value; } }
 
     }

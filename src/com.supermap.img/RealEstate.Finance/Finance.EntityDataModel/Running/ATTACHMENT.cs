@@ -55,7 +55,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 参与人姓名
         /// </summary>
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_PRESONNAME
         {
             get
@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 其他房地产企业名
         /// </summary>
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_OTHER_NAME
         {
             get
@@ -123,7 +123,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
 
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_PROINST_ID
         {
             get
@@ -180,7 +180,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 附件编号
         /// </summary>
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_ATTACHMENT_ID
         {
             get
@@ -217,7 +217,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 附件内容
         /// </summary>
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_ATTACHMENT_CONTENT
         {
             get
@@ -254,7 +254,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 附件名称
         /// </summary>
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_ATTACHMENT_NAME
         {
             get
@@ -291,7 +291,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 附件备注
         /// </summary>
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_ATTACHMENT_DESC
         {
             get
@@ -328,7 +328,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         /// <summary>
         /// 创建时间
         /// </summary>
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_CREATEDATE
         {
             get

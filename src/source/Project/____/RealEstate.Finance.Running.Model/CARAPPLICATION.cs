@@ -30,7 +30,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_STAFF_ID;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get
@@ -61,7 +61,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_STAFF_NAME;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get
@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_OPERATE_DATE;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get
@@ -152,7 +152,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CARAPPLICATION_ID;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CARAPPLICATION_ID
         {
             get
@@ -183,7 +183,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_FINANCEPROINST_ID;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             get
@@ -214,7 +214,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CARAPPLICATION_DEPARTMENT;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CARAPPLICATION_DEPARTMENT
         {
             get
@@ -245,7 +245,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CARAPPLICATION_PERSON;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CARAPPLICATION_PERSON
         {
             get
@@ -276,7 +276,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CARAPPLICATION_CARNO;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CARAPPLICATION_CARNO
         {
             get
@@ -307,7 +307,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_STARTING_POINT;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STARTING_POINT
         {
             get
@@ -338,7 +338,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_ENDING_POINT;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_ENDING_POINT
         {
             get
@@ -369,7 +369,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CARAPPLICATION_REASON;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CARAPPLICATION_REASON
         {
             get
@@ -400,7 +400,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CARAPPLICATION_STARTDATE;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CARAPPLICATION_STARTDATE
         {
             get
@@ -431,7 +431,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CARAPPLICATION_ENDDATE;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CARAPPLICATION_ENDDATE
         {
             get
@@ -462,7 +462,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_DEPARTURE_MILEAGE;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_DEPARTURE_MILEAGE
         {
             get
@@ -493,7 +493,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_RETURN_MILEAGE;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_RETURN_MILEAGE
         {
             get
@@ -524,7 +524,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CARAPPLICATION_DRIVER;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CARAPPLICATION_DRIVER
         {
             get
@@ -555,7 +555,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CARAPPLICATION_VEHICLE;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CARAPPLICATION_VEHICLE
         {
             get
@@ -586,7 +586,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CARAPPLICATION_CHARGE;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CARAPPLICATION_CHARGE
         {
             get
@@ -618,7 +618,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CARAPPLICATION_DESC;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CARAPPLICATION_DESC
         {
             get

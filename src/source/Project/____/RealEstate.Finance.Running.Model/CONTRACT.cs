@@ -58,7 +58,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CONTRACT_ID;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CONTRACT_ID
         {
             get
@@ -89,7 +89,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_FINANCEPROINST_ID;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID
         {
             get
@@ -120,7 +120,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CONTRACT_DEPARTMENT;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CONTRACT_DEPARTMENT
         {
             get
@@ -151,7 +151,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CONTRACT_PERSON;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CONTRACT_PERSON
         {
             get
@@ -182,7 +182,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CONTRACT_PARTY;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CONTRACT_PARTY
         {
             get
@@ -213,7 +213,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CONTRACT_PRICE;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CONTRACT_PRICE
         {
             get
@@ -244,7 +244,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CONTRACT_NAME;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CONTRACT_NAME
         {
             get
@@ -275,7 +275,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CONTRACT_CODE;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CONTRACT_CODE
         {
             get
@@ -306,7 +306,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_CONTRACT_DESC;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_CONTRACT_DESC
         {
             get
@@ -337,7 +337,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_STAFF_ID;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_ID
         {
             get
@@ -368,7 +368,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_STAFF_NAME;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_STAFF_NAME
         {
             get
@@ -399,7 +399,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
         }
         private bool _Modify_OPERATE_DATE;
-        [DataMember]
+        [DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE
         {
             get

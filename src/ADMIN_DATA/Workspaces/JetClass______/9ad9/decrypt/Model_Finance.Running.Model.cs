@@ -43,7 +43,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
             }
         }
         private bool _Modify_COSTPLANBILL_ID;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COSTPLANBILL_ID 
         {
             get { return this._Modify_COSTPLANBILL_ID; }
@@ -66,7 +66,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private int? _FINANCEPROINST_ID;
         private bool _Modify_FINANCEPROINST_ID;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_FINANCEPROINST_ID 
         {
             get { return this._Modify_FINANCEPROINST_ID; }
@@ -89,7 +89,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _COSTPLANBILL_CODE;
         private bool _Modify_COSTPLANBILL_CODE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COSTPLANBILL_CODE 
         {
             get { return this._Modify_COSTPLANBILL_CODE; }
@@ -112,7 +112,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private short? _COSTPLANBILL_TYPE;
         private bool _Modify_COSTPLANBILL_TYPE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COSTPLANBILL_TYPE 
         {
             get { return this._Modify_COSTPLANBILL_TYPE; }
@@ -135,7 +135,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private short? _COSTPLANBILL_STATE;
         private bool _Modify_COSTPLANBILL_STATE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COSTPLANBILL_STATE 
         {
             get { return this._Modify_COSTPLANBILL_STATE; }
@@ -158,7 +158,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _OBSOLETE_PERSON;
         private bool _Modify_OBSOLETE_PERSON;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OBSOLETE_PERSON 
         {
             get { return this._Modify_OBSOLETE_PERSON; }
@@ -181,7 +181,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private DateTime? _OBSOLETE_DATE;
         private bool _Modify_OBSOLETE_DATE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OBSOLETE_DATE 
         {
             get { return this._Modify_OBSOLETE_DATE; }
@@ -204,7 +204,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _DEPARTMENT_NAME;
         private bool _Modify_DEPARTMENT_NAME;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_DEPARTMENT_NAME 
         {
             get { return this._Modify_DEPARTMENT_NAME; }
@@ -227,7 +227,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _SERVERPATH_NAME;
         private bool _Modify_SERVERPATH_NAME;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SERVERPATH_NAME 
         {
             get { return this._Modify_SERVERPATH_NAME; }
@@ -250,7 +250,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private DateTime? _COSTPLANBILL_DATE;
         private bool _Modify_COSTPLANBILL_DATE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COSTPLANBILL_DATE 
         {
             get { return this._Modify_COSTPLANBILL_DATE; }
@@ -273,7 +273,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _COSTPLANBILL_NAME;
         private bool _Modify_COSTPLANBILL_NAME;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COSTPLANBILL_NAME 
         {
             get { return this._Modify_COSTPLANBILL_NAME; }
@@ -296,7 +296,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _APPLICATIONREASON;
         private bool _Modify_APPLICATIONREASON;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_APPLICATIONREASON 
         {
             get { return this._Modify_APPLICATIONREASON; }
@@ -319,7 +319,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private short? _BUDGETSITUATION;
         private bool _Modify_BUDGETSITUATION;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_BUDGETSITUATION 
         {
             get { return this._Modify_BUDGETSITUATION; }
@@ -342,7 +342,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _CARDCODE;
         private bool _Modify_CARDCODE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CARDCODE 
         {
             get { return this._Modify_CARDCODE; }
@@ -365,7 +365,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private DateTime? _LASTMAINTENANCE_DATE;
         private bool _Modify_LASTMAINTENANCE_DATE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_LASTMAINTENANCE_DATE 
         {
             get { return this._Modify_LASTMAINTENANCE_DATE; }
@@ -388,7 +388,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _LAST_MILEAGE;
         private bool _Modify_LAST_MILEAGE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_LAST_MILEAGE 
         {
             get { return this._Modify_LAST_MILEAGE; }
@@ -411,7 +411,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private DateTime? _MAINTENANCE_DATE;
         private bool _Modify_MAINTENANCE_DATE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MAINTENANCE_DATE 
         {
             get { return this._Modify_MAINTENANCE_DATE; }
@@ -434,7 +434,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _MILEAGE;
         private bool _Modify_MILEAGE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_MILEAGE 
         {
             get { return this._Modify_MILEAGE; }
@@ -457,7 +457,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _LASTSURPLUS_BUDGET;
         private bool _Modify_LASTSURPLUS_BUDGET;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_LASTSURPLUS_BUDGET 
         {
             get { return this._Modify_LASTSURPLUS_BUDGET; }
@@ -480,7 +480,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _SURPLUS_BUDGET;
         private bool _Modify_SURPLUS_BUDGET;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_SURPLUS_BUDGET 
         {
             get { return this._Modify_SURPLUS_BUDGET; }
@@ -503,7 +503,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _LASTTOTAL_ELECTRICITY;
         private bool _Modify_LASTTOTAL_ELECTRICITY;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_LASTTOTAL_ELECTRICITY 
         {
             get { return this._Modify_LASTTOTAL_ELECTRICITY; }
@@ -526,7 +526,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private long? _LASTTOTAL_PRICR;
         private bool _Modify_LASTTOTAL_PRICR;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_LASTTOTAL_PRICR 
         {
             get { return this._Modify_LASTTOTAL_PRICR; }
@@ -549,7 +549,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _TOTAL_ELECTRICITY;
         private bool _Modify_TOTAL_ELECTRICITY;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_TOTAL_ELECTRICITY 
         {
             get { return this._Modify_TOTAL_ELECTRICITY; }
@@ -572,7 +572,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _TOTAL_PRICR;
         private bool _Modify_TOTAL_PRICR;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_TOTAL_PRICR 
         {
             get { return this._Modify_TOTAL_PRICR; }
@@ -595,7 +595,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _LASTTOTAL_WATER;
         private bool _Modify_LASTTOTAL_WATER;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_LASTTOTAL_WATER 
         {
             get { return this._Modify_LASTTOTAL_WATER; }
@@ -618,7 +618,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _LASTTOTAL_WATERPRICE;
         private bool _Modify_LASTTOTAL_WATERPRICE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_LASTTOTAL_WATERPRICE 
         {
             get { return this._Modify_LASTTOTAL_WATERPRICE; }
@@ -641,7 +641,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _TOTAL_WATER;
         private bool _Modify_TOTAL_WATER;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_TOTAL_WATER 
         {
             get { return this._Modify_TOTAL_WATER; }
@@ -664,7 +664,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _TOTAL_WATERPRICE;
         private bool _Modify_TOTAL_WATERPRICE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_TOTAL_WATERPRICE 
         {
             get { return this._Modify_TOTAL_WATERPRICE; }
@@ -687,7 +687,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _ELECTRICITY_LOSS;
         private bool _Modify_ELECTRICITY_LOSS;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_ELECTRICITY_LOSS 
         {
             get { return this._Modify_ELECTRICITY_LOSS; }
@@ -710,7 +710,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _PAYMENT_LOWER;
         private bool _Modify_PAYMENT_LOWER;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PAYMENT_LOWER 
         {
             get { return this._Modify_PAYMENT_LOWER; }
@@ -733,7 +733,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _PAYMENT_CAP;
         private bool _Modify_PAYMENT_CAP;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PAYMENT_CAP 
         {
             get { return this._Modify_PAYMENT_CAP; }
@@ -756,7 +756,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private double? _AUDITAMOUNT_LOWER;
         private bool _Modify_AUDITAMOUNT_LOWER;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_AUDITAMOUNT_LOWER 
         {
             get { return this._Modify_AUDITAMOUNT_LOWER; }
@@ -779,7 +779,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _AUDITAMOUNT_CAP;
         private bool _Modify_AUDITAMOUNT_CAP;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_AUDITAMOUNT_CAP 
         {
             get { return this._Modify_AUDITAMOUNT_CAP; }
@@ -802,7 +802,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private short? _PRINT_COUNT;
         private bool _Modify_PRINT_COUNT;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_PRINT_COUNT 
         {
             get { return this._Modify_PRINT_COUNT; }
@@ -825,7 +825,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private int? _STAFF_ID;
         private bool _Modify_STAFF_ID;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STAFF_ID 
         {
             get { return this._Modify_STAFF_ID; }
@@ -848,7 +848,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _STAFF_NAME;
         private bool _Modify_STAFF_NAME;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_STAFF_NAME 
         {
             get { return this._Modify_STAFF_NAME; }
@@ -871,7 +871,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private DateTime? _OPERATE_DATE;
         private bool _Modify_OPERATE_DATE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_OPERATE_DATE 
         {
             get { return this._Modify_OPERATE_DATE; }
@@ -894,7 +894,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _RECEIVABLES_NAME;
         private bool _Modify_RECEIVABLES_NAME;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_RECEIVABLES_NAME 
         {
             get { return this._Modify_RECEIVABLES_NAME; }
@@ -917,7 +917,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _CONTACTS;
         private bool _Modify_CONTACTS;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CONTACTS 
         {
             get { return this._Modify_CONTACTS; }
@@ -940,7 +940,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _CONTACTS_TEL;
         private bool _Modify_CONTACTS_TEL;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_CONTACTS_TEL 
         {
             get { return this._Modify_CONTACTS_TEL; }
@@ -963,7 +963,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _RECEIVABLES_NUM;
         private bool _Modify_RECEIVABLES_NUM;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_RECEIVABLES_NUM 
         {
             get { return this._Modify_RECEIVABLES_NUM; }
@@ -986,7 +986,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _BANK_NAME;
         private bool _Modify_BANK_NAME;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_BANK_NAME 
         {
             get { return this._Modify_BANK_NAME; }
@@ -1009,7 +1009,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _BANK_CODE;
         private bool _Modify_BANK_CODE;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_BANK_CODE 
         {
             get { return this._Modify_BANK_CODE; }
@@ -1032,7 +1032,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
         }
         private string _COSTPLANBILL_DESC;
         private bool _Modify_COSTPLANBILL_DESC;
-        [System.Runtime.Serialization.DataMember()]
+        [System.Runtime.Serialization.DataMember(Order = 1)]
         public bool Modify_COSTPLANBILL_DESC 
         {
             get { return this._Modify_COSTPLANBILL_DESC; }

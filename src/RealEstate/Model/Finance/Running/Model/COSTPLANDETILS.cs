@@ -177,7 +177,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLANDETILS_ID
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLANDETILS_ID
 		{
 			get
@@ -215,7 +215,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLANBILL_ID
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLANBILL_ID
 		{
 			get
@@ -253,7 +253,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLANBILL_ITEM
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLANBILL_ITEM
 		{
 			get
@@ -291,7 +291,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLANBILL_RULE
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLANBILL_RULE
 		{
 			get
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLAN_UNIT
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLAN_UNIT
 		{
 			get
@@ -367,7 +367,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLAN_COUNT
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLAN_COUNT
 		{
 			get
@@ -405,7 +405,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLAN_PRICE
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLAN_PRICE
 		{
 			get
@@ -443,7 +443,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLAN_AMOUNT
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLAN_AMOUNT
 		{
 			get
@@ -481,7 +481,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLAN_HOURPRICE
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLAN_HOURPRICE
 		{
 			get
@@ -519,7 +519,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLAN_HSUBTOTAL
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLAN_HSUBTOTAL
 		{
 			get
@@ -557,7 +557,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLAN_DESC
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLAN_DESC
 		{
 			get
@@ -595,7 +595,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTAUDIT_UNIT
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTAUDIT_UNIT
 		{
 			get
@@ -633,7 +633,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTAUDIT_COUNT
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTAUDIT_COUNT
 		{
 			get
@@ -671,7 +671,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTAUDIT_PRICE
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTAUDIT_PRICE
 		{
 			get
@@ -709,7 +709,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTAUDIT_AMOUNT
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTAUDIT_AMOUNT
 		{
 			get
@@ -747,7 +747,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTAUDIT_HOURPRICE
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTAUDIT_HOURPRICE
 		{
 			get
@@ -785,7 +785,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTAUDIT_HSUBTOTAL
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTAUDIT_HSUBTOTAL
 		{
 			get
@@ -823,7 +823,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTAUDIT_DESC
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTAUDIT_DESC
 		{
 			get
@@ -861,7 +861,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLANBILL_SUBJECT
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLANBILL_SUBJECT
 		{
 			get
@@ -899,7 +899,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLANBILL_TYPE
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLANBILL_TYPE
 		{
 			get
@@ -937,7 +937,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLANBILL_USEUNIT
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLANBILL_USEUNIT
 		{
 			get
@@ -975,7 +975,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_LASTCOSTPLANBILL_COUNT
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_LASTCOSTPLANBILL_COUNT
 		{
 			get
@@ -1013,7 +1013,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLANBILL_COUNT
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLANBILL_COUNT
 		{
 			get
@@ -1051,7 +1051,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_CHARACTER_DATA
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CHARACTER_DATA
 		{
 			get
@@ -1089,7 +1089,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLANBILL_PRICE
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLANBILL_PRICE
 		{
 			get
@@ -1127,7 +1127,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLANBILL_AMOUNT
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLANBILL_AMOUNT
 		{
 			get
@@ -1165,7 +1165,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLANBILLAUDIT_AMOUNT
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLANBILLAUDIT_AMOUNT
 		{
 			get
@@ -1203,7 +1203,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// _Modify_COSTPLANBILLLOSS_AMOUNT
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COSTPLANBILLLOSS_AMOUNT
 		{
 			get

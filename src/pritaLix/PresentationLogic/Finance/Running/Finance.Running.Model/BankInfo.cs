@@ -65,7 +65,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         private int? _TRANSFERBILL_AH_ID;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_TRANSFERBILL_AH_ID
 		{
 			get
@@ -107,7 +107,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         private int? _FINANCEPROINST_ID;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID
 		{
 			get
@@ -149,7 +149,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _UNIT_NAME;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_UNIT_NAME
 		{
 			get
@@ -191,7 +191,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _BANK_NAME;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BANK_NAME
 		{
 			get
@@ -233,7 +233,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _BANK_ACCOUNT;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BANK_ACCOUNT
 		{
 			get
@@ -275,7 +275,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         private double? _TRANSFER_AMOUNT;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_TRANSFER_AMOUNT
 		{
 			get
@@ -317,7 +317,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _TRANSFERBILL_AH_DESC;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_TRANSFERBILL_AH_DESC
 		{
 			get
@@ -359,7 +359,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         private DateTime? _OPERATE_DATE;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get

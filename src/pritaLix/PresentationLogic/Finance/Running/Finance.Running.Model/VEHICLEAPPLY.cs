@@ -40,7 +40,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _APPLYER_LEADER;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLYER_LEADER
 		{
 			get
@@ -82,7 +82,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _VEHICLEAPPLY_DESC;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_VEHICLEAPPLY_DESC
 		{
 			get
@@ -124,7 +124,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _VEHICLEAPPLY_CODE;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_VEHICLEAPPLY_CODE
 		{
 			get
@@ -197,7 +197,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         private int? _VEHICLEAPPLY_ID;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_VEHICLEAPPLY_ID
 		{
 			get
@@ -239,7 +239,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         private int? _FINANCEPROINST_ID;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID
 		{
 			get
@@ -281,7 +281,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         private int? _SERVERPART_ID;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get
@@ -323,7 +323,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _COMPANY_NANE;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPANY_NANE
 		{
 			get
@@ -365,7 +365,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         private DateTime? _WRITE_DATE;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_WRITE_DATE
 		{
 			get
@@ -407,7 +407,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _APPLY_DEPARTMENT;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLY_DEPARTMENT
 		{
 			get
@@ -449,7 +449,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _APPLYER;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLYER
 		{
 			get
@@ -491,7 +491,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _APPLY_REASON;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLY_REASON
 		{
 			get
@@ -533,7 +533,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _VEHICLE_TYPE;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_VEHICLE_TYPE
 		{
 			get
@@ -575,7 +575,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _INTENDED_LOCATION;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_INTENDED_LOCATION
 		{
 			get
@@ -617,7 +617,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _OFFICEDEPARTMENT_LEADER;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OFFICEDEPARTMENT_LEADER
 		{
 			get
@@ -659,7 +659,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _DRIVER;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_DRIVER
 		{
 			get
@@ -701,7 +701,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         private int? _END_MILEAGE;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_END_MILEAGE
 		{
 			get
@@ -743,7 +743,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		private string _LICENSE_PLATE;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_LICENSE_PLATE
 		{
 			get
@@ -785,7 +785,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         private DateTime? _ESTIMATEDRETURN_TIME;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ESTIMATEDRETURN_TIME
 		{
 			get
@@ -827,7 +827,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         private DateTime? _START_DATE;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_START_DATE
 		{
 			get
@@ -869,7 +869,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         private DateTime? _END_DATE;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_END_DATE
 		{
 			get
@@ -911,7 +911,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
         private int? _START_MILEAGE;
 
 
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_START_MILEAGE
 		{
 			get

@@ -80,7 +80,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// LEAVE_ID 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_LEAVE_ID {
 			get { return _Modify_LEAVE_ID; }
 			set { _Modify_LEAVE_ID = value; }
@@ -102,7 +102,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// FINANCEPROINST_ID 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID {
 			get { return _Modify_FINANCEPROINST_ID; }
 			set { _Modify_FINANCEPROINST_ID = value; }
@@ -123,7 +123,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// URGENCY_DEGREE 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_URGENCY_DEGREE {
 			get { return _Modify_URGENCY_DEGREE; }
 			set { _Modify_URGENCY_DEGREE = value; }
@@ -145,7 +145,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// LEAVE_PERSON 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_LEAVE_PERSON {
 			get { return _Modify_LEAVE_PERSON; }
 			set { _Modify_LEAVE_PERSON = value; }
@@ -167,7 +167,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// DEPARTMENT_NAME 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_DEPARTMENT_NAME {
 			get { return _Modify_DEPARTMENT_NAME; }
 			set { _Modify_DEPARTMENT_NAME = value; }
@@ -189,7 +189,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// PERSON_POST 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PERSON_POST {
 			get { return _Modify_PERSON_POST; }
 			set { _Modify_PERSON_POST = value; }
@@ -211,7 +211,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// LEAVE_TYPE 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_LEAVE_TYPE {
 			get { return _Modify_LEAVE_TYPE; }
 			set { _Modify_LEAVE_TYPE = value; }
@@ -233,7 +233,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// LEAVE_REASON 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_LEAVE_REASON {
 			get { return _Modify_LEAVE_REASON; }
 			set { _Modify_LEAVE_REASON = value; }
@@ -255,7 +255,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// LEAVE_STARTDATE 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_LEAVE_STARTDATE {
 			get { return _Modify_LEAVE_STARTDATE; }
 			set { _Modify_LEAVE_STARTDATE = value; }
@@ -277,7 +277,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// LEAVE_ENDDATE 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_LEAVE_ENDDATE {
 			get { return _Modify_LEAVE_ENDDATE; }
 			set { _Modify_LEAVE_ENDDATE = value; }
@@ -299,7 +299,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// 休假时长（天） 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_DURATION_DAYS {
 			get { return _Modify_DURATION_DAYS; }
 			set { _Modify_DURATION_DAYS = value; }
@@ -321,7 +321,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// 休假时长（小时） 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_DURATION_HOURS {
 			get { return _Modify_DURATION_HOURS; }
 			set { _Modify_DURATION_HOURS = value; }
@@ -343,7 +343,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// 审批人ID 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID {
 			get { return _Modify_STAFF_ID; }
 			set { _Modify_STAFF_ID = value; }
@@ -365,7 +365,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// STAFF_NAME 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME {
 			get { return _Modify_STAFF_NAME; }
 			set { _Modify_STAFF_NAME = value; }
@@ -387,7 +387,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// OPERATE_DATE 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE {
 			get { return _Modify_OPERATE_DATE; }
 			set { _Modify_OPERATE_DATE = value; }
@@ -409,7 +409,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// LEAVE_DESC 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_LEAVE_DESC {
 			get { return _Modify_LEAVE_DESC; }
 			set { _Modify_LEAVE_DESC = value; }

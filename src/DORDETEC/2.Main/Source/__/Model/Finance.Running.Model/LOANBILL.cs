@@ -75,7 +75,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// LOANBILL_ID 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_LOANBILL_ID {
 			get { return _Modify_LOANBILL_ID; }
 			set { _Modify_LOANBILL_ID = value; }
@@ -97,7 +97,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// FINANCEPROINST_ID 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID {
 			get { return _Modify_FINANCEPROINST_ID; }
 			set { _Modify_FINANCEPROINST_ID = value; }
@@ -119,7 +119,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// 服务点ID 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID {
 			get { return _Modify_SERVERPART_ID; }
 			set { _Modify_SERVERPART_ID = value; }
@@ -141,7 +141,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// COMPANY_NANE 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPANY_NANE {
 			get { return _Modify_COMPANY_NANE; }
 			set { _Modify_COMPANY_NANE = value; }
@@ -163,7 +163,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// BORROWING_DATE 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BORROWING_DATE {
 			get { return _Modify_BORROWING_DATE; }
 			set { _Modify_BORROWING_DATE = value; }
@@ -185,7 +185,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// DEPARTMENT_NAME 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_DEPARTMENT_NAME {
 			get { return _Modify_DEPARTMENT_NAME; }
 			set { _Modify_DEPARTMENT_NAME = value; }
@@ -207,7 +207,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// BORROWER_NAME 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BORROWER_NAME {
 			get { return _Modify_BORROWER_NAME; }
 			set { _Modify_BORROWER_NAME = value; }
@@ -229,7 +229,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// BORROW_REASON 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BORROW_REASON {
 			get { return _Modify_BORROW_REASON; }
 			set { _Modify_BORROW_REASON = value; }
@@ -251,7 +251,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// 款项总金额 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BORROW_TOTALAMOUNT {
 			get { return _Modify_BORROW_TOTALAMOUNT; }
 			set { _Modify_BORROW_TOTALAMOUNT = value; }
@@ -273,7 +273,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// LEADER 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_LEADER {
 			get { return _Modify_LEADER; }
 			set { _Modify_LEADER = value; }
@@ -295,7 +295,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// FIN_DEPARTMENT_LEADER 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FIN_DEPARTMENT_LEADER {
 			get { return _Modify_FIN_DEPARTMENT_LEADER; }
 			set { _Modify_FIN_DEPARTMENT_LEADER = value; }
@@ -317,7 +317,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// LOAN_DEPARTMENT_LEADER 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_LOAN_DEPARTMENT_LEADER {
 			get { return _Modify_LOAN_DEPARTMENT_LEADER; }
 			set { _Modify_LOAN_DEPARTMENT_LEADER = value; }
@@ -339,7 +339,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// ACCOUNTING 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ACCOUNTING {
 			get { return _Modify_ACCOUNTING; }
 			set { _Modify_ACCOUNTING = value; }
@@ -361,7 +361,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// CASHIER 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CASHIER {
 			get { return _Modify_CASHIER; }
 			set { _Modify_CASHIER = value; }
@@ -383,7 +383,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model {
 		/// <summary>
 		/// LOANBILL_DESC 是否修改
 		/// </summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_LOANBILL_DESC {
 			get { return _Modify_LOANBILL_DESC; }
 			set { _Modify_LOANBILL_DESC = value; }

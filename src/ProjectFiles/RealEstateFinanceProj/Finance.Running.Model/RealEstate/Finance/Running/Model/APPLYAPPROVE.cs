@@ -77,7 +77,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“内码”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLYAPPROVE_ID
 		{
 			get
@@ -111,7 +111,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“实例内码”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID
 		{
 			get
@@ -145,7 +145,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“环节名称”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ACTINST_NAME
 		{
 			get
@@ -179,7 +179,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“审批意见类型”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVE_TYPE
 		{
 			get
@@ -213,7 +213,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“审批人职位”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVE_POSITION
 		{
 			get
@@ -247,7 +247,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“意见内容”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVE_INFO
 		{
 			get
@@ -281,7 +281,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“操作人内码”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get
@@ -315,7 +315,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“操作人名”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get
@@ -349,7 +349,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“意见日期”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVE_DATE
 		{
 			get
@@ -383,7 +383,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“审批状态”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVE_STATE
 		{
 			get
@@ -417,7 +417,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“备注”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVE_DESC
 		{
 			get

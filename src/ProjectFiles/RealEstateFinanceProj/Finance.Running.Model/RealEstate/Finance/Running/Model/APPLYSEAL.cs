@@ -79,7 +79,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“内码”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLYSEAL_ID
 		{
 			get
@@ -113,7 +113,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“流程内码”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID
 		{
 			get
@@ -147,7 +147,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“用印部门”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLYSEAL_DEPARTMENT
 		{
 			get
@@ -181,7 +181,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“用印时间”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLYSEAL_DATE
 		{
 			get
@@ -215,7 +215,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“用印人”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLYSEAL_PERSON
 		{
 			get
@@ -249,7 +249,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“用印次数”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLYSEAL_COUNT
 		{
 			get
@@ -283,7 +283,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“用印说明”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLYSEAL_REASON
 		{
 			get
@@ -317,7 +317,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“加盖何种印章”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLYSEAL_TYPE
 		{
 			get
@@ -351,7 +351,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“备注”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPLYSEAL_DESC
 		{
 			get
@@ -385,7 +385,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“操作人员”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get
@@ -419,7 +419,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“操作人名”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get
@@ -453,7 +453,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“操作时间”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_OPERATE_DATE
 		{
 			get

@@ -83,7 +83,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“标识”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_ID
 		{
 			get
@@ -117,7 +117,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“所属项目ID”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID
 		{
 			get
@@ -148,7 +148,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PRODEF_ID
 		{
 			get
@@ -182,7 +182,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“组织名称”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_DEPARTMENT_NAME
 		{
 			get
@@ -216,7 +216,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“审批类型(进度审批，条件审批，资料审批)”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_TYPE
 		{
 			get
@@ -250,7 +250,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“审批信息”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_INFO
 		{
 			get
@@ -284,7 +284,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“审批人标识”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_ID
 		{
 			get
@@ -318,7 +318,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“审批人姓名”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_STAFF_NAME
 		{
 			get
@@ -352,7 +352,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“审批选择（审：批、拒、补）”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_STAFF
 		{
 			get
@@ -386,7 +386,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“审批时间”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_DATE
 		{
 			get
@@ -420,7 +420,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“审批标识（0：预审，1：审批）”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_MARK
 		{
 			get
@@ -454,7 +454,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“审批名称”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_NAME
 		{
 			get
@@ -488,7 +488,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“审批说明”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_APPROVED_DESC
 		{
 			get
@@ -522,7 +522,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“审批周期，执行开始日期距审批日期的天数”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_TIME_EFFICIENCY
 		{
 			get

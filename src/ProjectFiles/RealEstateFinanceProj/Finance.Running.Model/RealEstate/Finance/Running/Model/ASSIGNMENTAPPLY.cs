@@ -75,7 +75,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“业务类型（1：一般出差，2：融资报批）”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_TYPE
 		{
 			get
@@ -109,7 +109,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“派工说明”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ASSIGNMENT_APPLY_DESC
 		{
 			get
@@ -143,7 +143,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“批准文号”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ASSIGNMENTAPPLY_CODE
 		{
 			get
@@ -202,7 +202,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“标识”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_ASSIGNMENTAPPLY_ID
 		{
 			get
@@ -233,7 +233,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_FINANCEPROINST_ID
 		{
 			get
@@ -264,7 +264,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_SERVERPART_ID
 		{
 			get
@@ -298,7 +298,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“公司名称”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_COMPANY_NANE
 		{
 			get
@@ -332,7 +332,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“出差申请日期”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_WRITE_DATE
 		{
 			get
@@ -366,7 +366,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“出差事由”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_TRIP
 		{
 			get
@@ -400,7 +400,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“出差人（预留字段）”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_TRAVELER
 		{
 			get
@@ -434,7 +434,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“出发时间”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_START_DATE
 		{
 			get
@@ -468,7 +468,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“返回时间”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_END_DATE
 		{
 			get
@@ -502,7 +502,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“目的地城市(预留字段)”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CITY_NAME
 		{
 			get
@@ -536,7 +536,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“目的地名称”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PLACE_NAME
 		{
 			get
@@ -570,7 +570,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“出差人数”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_BUSINESS_TRAVELER_COUNT
 		{
 			get
@@ -604,7 +604,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“交通费承担人员数”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_TRAVELER_AMOUNT
 		{
 			get
@@ -638,7 +638,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“经办人”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_PERSON_IN_CHARGE
 		{
 			get
@@ -672,7 +672,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“主管领导”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_CHARGE_OF_LEADER
 		{
 			get
@@ -706,7 +706,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“人力资源主管”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_HUMAN_RESOURCES_LEADER
 		{
 			get
@@ -740,7 +740,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“行政主管”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_DEPARTMENT_LEADER
 		{
 			get
@@ -774,7 +774,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		/// <summary>
 		/// 修改了字段“经办人”
 		///</summary>
-		[DataMember]
+		[DataMember(Order = 1)]
 		public bool Modify_HANDLER
 		{
 			get
