@@ -76,7 +76,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				this._FUNDAPPLY_ID_Encrypt = value;
 				if (!string.IsNullOrEmpty(value))
 				{
-					this._FUNDAPPLY_ID = new int?(value.ToDecryptInt32());
+					this._FUNDAPPLY_ID = value.ToDecryptInt32();
 				}
 				else
 				{
@@ -93,9 +93,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				int? fUNDAPPLY_ID = this._FUNDAPPLY_ID;
-				int? fUNDAPPLY_ID2 = value;
-				if (!(fUNDAPPLY_ID.GetValueOrDefault() == fUNDAPPLY_ID2.GetValueOrDefault() & fUNDAPPLY_ID.HasValue == fUNDAPPLY_ID2.HasValue))
+				if (this._FUNDAPPLY_ID != value)
 				{
 					this._FUNDAPPLY_ID = value;
 					this._Modify_FUNDAPPLY_ID = true;
@@ -124,9 +122,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				int? fINANCEPROINST_ID = this._FINANCEPROINST_ID;
-				int? fINANCEPROINST_ID2 = value;
-				if (!(fINANCEPROINST_ID.GetValueOrDefault() == fINANCEPROINST_ID2.GetValueOrDefault() & fINANCEPROINST_ID.HasValue == fINANCEPROINST_ID2.HasValue))
+				if (this._FINANCEPROINST_ID != value)
 				{
 					this._FINANCEPROINST_ID = value;
 					this._Modify_FINANCEPROINST_ID = true;
@@ -434,9 +430,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				DateTime? pAYEE_DATE = this._PAYEE_DATE;
-				DateTime? pAYEE_DATE2 = value;
-				if (!(pAYEE_DATE.HasValue == pAYEE_DATE2.HasValue && (!pAYEE_DATE.HasValue || pAYEE_DATE.GetValueOrDefault() == pAYEE_DATE2.GetValueOrDefault())))
+				if (this._PAYEE_DATE != value)
 				{
 					this._PAYEE_DATE = value;
 					this._Modify_PAYEE_DATE = true;
@@ -520,9 +514,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				double? pAYMENT_LOWER = this._PAYMENT_LOWER;
-				double? pAYMENT_LOWER2 = value;
-				if (!(pAYMENT_LOWER.GetValueOrDefault() == pAYMENT_LOWER2.GetValueOrDefault() & pAYMENT_LOWER.HasValue == pAYMENT_LOWER2.HasValue))
+				if (this._PAYMENT_LOWER != value)
 				{
 					this._PAYMENT_LOWER = value;
 					this._Modify_PAYMENT_LOWER = true;
@@ -550,9 +542,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				DateTime? fUNDAPPLY_CREATEDATE = this._FUNDAPPLY_CREATEDATE;
-				DateTime? fUNDAPPLY_CREATEDATE2 = value;
-				if (!(fUNDAPPLY_CREATEDATE.HasValue == fUNDAPPLY_CREATEDATE2.HasValue && (!fUNDAPPLY_CREATEDATE.HasValue || fUNDAPPLY_CREATEDATE.GetValueOrDefault() == fUNDAPPLY_CREATEDATE2.GetValueOrDefault())))
+				if (this._FUNDAPPLY_CREATEDATE != value)
 				{
 					this._FUNDAPPLY_CREATEDATE = value;
 					this._Modify_FUNDAPPLY_CREATEDATE = true;
@@ -580,9 +570,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				int? sTAFF_ID = this._STAFF_ID;
-				int? sTAFF_ID2 = value;
-				if (!(sTAFF_ID.GetValueOrDefault() == sTAFF_ID2.GetValueOrDefault() & sTAFF_ID.HasValue == sTAFF_ID2.HasValue))
+				if (this._STAFF_ID != value)
 				{
 					this._STAFF_ID = value;
 					this._Modify_STAFF_ID = true;
@@ -638,9 +626,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				DateTime? oPERATE_DATE = this._OPERATE_DATE;
-				DateTime? oPERATE_DATE2 = value;
-				if (!(oPERATE_DATE.HasValue == oPERATE_DATE2.HasValue && (!oPERATE_DATE.HasValue || oPERATE_DATE.GetValueOrDefault() == oPERATE_DATE2.GetValueOrDefault())))
+				if (this._OPERATE_DATE != value)
 				{
 					this._OPERATE_DATE = value;
 					this._Modify_OPERATE_DATE = true;
@@ -808,9 +794,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				int? eNCLOSURE_NUMBER = this._ENCLOSURE_NUMBER;
-				int? eNCLOSURE_NUMBER2 = value;
-				if (!(eNCLOSURE_NUMBER.GetValueOrDefault() == eNCLOSURE_NUMBER2.GetValueOrDefault() & eNCLOSURE_NUMBER.HasValue == eNCLOSURE_NUMBER2.HasValue))
+				if (this._ENCLOSURE_NUMBER != value)
 				{
 					this._ENCLOSURE_NUMBER = value;
 					this._Modify_ENCLOSURE_NUMBER = true;

@@ -37,9 +37,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				double? gOINGOUT_DURATION = this._GOINGOUT_DURATION;
-				double? gOINGOUT_DURATION2 = value;
-				if (!(gOINGOUT_DURATION.GetValueOrDefault() == gOINGOUT_DURATION2.GetValueOrDefault() & gOINGOUT_DURATION.HasValue == gOINGOUT_DURATION2.HasValue))
+				if (this._GOINGOUT_DURATION != value)
 				{
 					this._GOINGOUT_DURATION = value;
 					this._Modify_GOINGOUT_DURATION = true;
@@ -123,9 +121,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				int? sTAFF_ID = this._STAFF_ID;
-				int? sTAFF_ID2 = value;
-				if (!(sTAFF_ID.GetValueOrDefault() == sTAFF_ID2.GetValueOrDefault() & sTAFF_ID.HasValue == sTAFF_ID2.HasValue))
+				if (this._STAFF_ID != value)
 				{
 					this._STAFF_ID = value;
 					this._Modify_STAFF_ID = true;
@@ -181,9 +177,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				DateTime? oPERATE_DATE = this._OPERATE_DATE;
-				DateTime? oPERATE_DATE2 = value;
-				if (!(oPERATE_DATE.HasValue == oPERATE_DATE2.HasValue && (!oPERATE_DATE.HasValue || oPERATE_DATE.GetValueOrDefault() == oPERATE_DATE2.GetValueOrDefault())))
+				if (this._OPERATE_DATE != value)
 				{
 					this._OPERATE_DATE = value;
 					this._Modify_OPERATE_DATE = true;
@@ -218,7 +212,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 				this._GOINGOUT_ID_Encrypt = value;
 				if (!string.IsNullOrEmpty(value))
 				{
-					this._GOINGOUT_ID = new int?(value.ToDecryptInt32());
+					this._GOINGOUT_ID = value.ToDecryptInt32();
 				}
 				else
 				{
@@ -235,9 +229,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				int? gOINGOUT_ID = this._GOINGOUT_ID;
-				int? gOINGOUT_ID2 = value;
-				if (!(gOINGOUT_ID.GetValueOrDefault() == gOINGOUT_ID2.GetValueOrDefault() & gOINGOUT_ID.HasValue == gOINGOUT_ID2.HasValue))
+				if (this._GOINGOUT_ID != value)
 				{
 					this._GOINGOUT_ID = value;
 					this._Modify_GOINGOUT_ID = true;
@@ -266,9 +258,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				int? fINANCEPROINST_ID = this._FINANCEPROINST_ID;
-				int? fINANCEPROINST_ID2 = value;
-				if (!(fINANCEPROINST_ID.GetValueOrDefault() == fINANCEPROINST_ID2.GetValueOrDefault() & fINANCEPROINST_ID.HasValue == fINANCEPROINST_ID2.HasValue))
+				if (this._FINANCEPROINST_ID != value)
 				{
 					this._FINANCEPROINST_ID = value;
 					this._Modify_FINANCEPROINST_ID = true;
@@ -296,9 +286,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				DateTime? gOINGOUT_STARTDATE = this._GOINGOUT_STARTDATE;
-				DateTime? gOINGOUT_STARTDATE2 = value;
-				if (!(gOINGOUT_STARTDATE.HasValue == gOINGOUT_STARTDATE2.HasValue && (!gOINGOUT_STARTDATE.HasValue || gOINGOUT_STARTDATE.GetValueOrDefault() == gOINGOUT_STARTDATE2.GetValueOrDefault())))
+				if (this._GOINGOUT_STARTDATE != value)
 				{
 					this._GOINGOUT_STARTDATE = value;
 					this._Modify_GOINGOUT_STARTDATE = true;
@@ -326,9 +314,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 			}
 			set
 			{
-				DateTime? gOINGOUT_ENDDATE = this._GOINGOUT_ENDDATE;
-				DateTime? gOINGOUT_ENDDATE2 = value;
-				if (!(gOINGOUT_ENDDATE.HasValue == gOINGOUT_ENDDATE2.HasValue && (!gOINGOUT_ENDDATE.HasValue || gOINGOUT_ENDDATE.GetValueOrDefault() == gOINGOUT_ENDDATE2.GetValueOrDefault())))
+				if (this._GOINGOUT_ENDDATE != value)
 				{
 					this._GOINGOUT_ENDDATE = value;
 					this._Modify_GOINGOUT_ENDDATE = true;

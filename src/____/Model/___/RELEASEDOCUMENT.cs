@@ -35,7 +35,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		public string RELEASEDOCUMENT_ID_Encrypt{
 			get{
 				if(string.IsNullOrEmpty(_RELEASEDOCUMENT_ID_Encrypt)){
-					_RELEASEDOCUMENT_ID_Encrypt=System.RealEstate_Extend.ToEncrypt((object)_RELEASEDOCUMENT_ID);
+					_RELEASEDOCUMENT_ID_Encrypt=System.RealEstate_Extend.ToEncrypt(_RELEASEDOCUMENT_ID);
 				}
 				return _RELEASEDOCUMENT_ID_Encrypt;
 			}

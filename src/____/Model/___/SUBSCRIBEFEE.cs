@@ -147,7 +147,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
 		public string SUBSCRIBEFEE_ID_Encrypt{
 			get{
 				if(string.IsNullOrEmpty(_SUBSCRIBEFEE_ID_Encrypt)){
-					_SUBSCRIBEFEE_ID_Encrypt=System.RealEstate_Extend.ToEncrypt((object)_SUBSCRIBEFEE_ID);
+					_SUBSCRIBEFEE_ID_Encrypt=System.RealEstate_Extend.ToEncrypt(_SUBSCRIBEFEE_ID);
 				}
 				return _SUBSCRIBEFEE_ID_Encrypt;
 			}

@@ -84,7 +84,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
             set
             {
-                if(!(_OPERATE_DATE.HasValue==value.HasValue&&(!_OPERATE_DATE.HasValue||_OPERATE_DATE.GetValueOrDefault()==value.GetValueOrDefault())))
+                if(_OPERATE_DATE!=value)
                 {
                     _OPERATE_DATE=value;
                     _Modify_OPERATE_DATE=true;
@@ -392,7 +392,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
             set
             {
-                if(!(_CARAPPLICATION_STARTDATE.HasValue==value.HasValue&&(!_CARAPPLICATION_STARTDATE.HasValue||_CARAPPLICATION_STARTDATE.GetValueOrDefault()==value.GetValueOrDefault())))
+                if(_CARAPPLICATION_STARTDATE!=value)
                 {
                     _CARAPPLICATION_STARTDATE=value;
                     _Modify_CARAPPLICATION_STARTDATE=true;
@@ -423,7 +423,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
             set
             {
-                if(!(_CARAPPLICATION_ENDDATE.HasValue==value.HasValue&&(!_CARAPPLICATION_ENDDATE.HasValue||_CARAPPLICATION_ENDDATE.GetValueOrDefault()==value.GetValueOrDefault())))
+                if(_CARAPPLICATION_ENDDATE!=value)
                 {
                     _CARAPPLICATION_ENDDATE=value;
                     _Modify_CARAPPLICATION_ENDDATE=true;

@@ -391,7 +391,7 @@ namespace SuperMap.RealEstate.Finance.Running.Model
             }
             set
             {
-                if(!(_OPERATE_DATE.HasValue==value.HasValue&&(!_OPERATE_DATE.HasValue||_OPERATE_DATE.GetValueOrDefault()==value.GetValueOrDefault())))
+                if(_OPERATE_DATE!=value)
                 {
                     _OPERATE_DATE=value;
                     _Modify_OPERATE_DATE=true;
